@@ -15,7 +15,7 @@ using Lucene.Net.Index;
 using Lucene.Net.Store;
 using Lucene.Net.QueryParsers;
 using System.IO;
-using Lucene.Net.Highlight;
+using Lucene.Net.Search.Highlight;
 
 
 namespace SelveNo.Tools
@@ -41,8 +41,8 @@ namespace SelveNo.Tools
             try
             {
                 if (_directory == null) _directory = FSDirectory.Open(new DirectoryInfo(_LuceneIndex_Search_Path));
-                if (_analyzer == null) _analyzer = new StandardAnalyzer(global::Lucene.Net.Util.Version.LUCENE_29);
-                if (_searcher == null) _searcher = new IndexSearcher(_directory, true);
+                if (_analyzer == null) _analyzer = new StandardAnalyzer(global::Lucene.Net.Util.LuceneVersion.LUCENE_48);
+                if (_searcher == null) _searcher = new IndexSearcher(DirectoryReader.Open(_directory));
             }
             catch (Exception ex)
             {
@@ -57,9 +57,9 @@ namespace SelveNo.Tools
             try
             {
                 BooleanQuery query1 = new BooleanQuery();
-                global::Lucene.Net.QueryParsers.QueryParser queryParserTitle = new global::Lucene.Net.QueryParsers.QueryParser(global::Lucene.Net.Util.Version.LUCENE_29, "title", _analyzer);
-                global::Lucene.Net.QueryParsers.QueryParser queryParserKeyWord = new global::Lucene.Net.QueryParsers.QueryParser(global::Lucene.Net.Util.Version.LUCENE_29, "keyword", _analyzer);
-                global::Lucene.Net.QueryParsers.QueryParser queryParserContent = new global::Lucene.Net.QueryParsers.QueryParser(global::Lucene.Net.Util.Version.LUCENE_29, "description", _analyzer);
+                global::Lucene.Net.QueryParsers.Classic.QueryParser queryParserTitle = new global::Lucene.Net.QueryParsers.Classic.QueryParser(global::Lucene.Net.Util.LuceneVersion.LUCENE_48, "title", _analyzer);
+                global::Lucene.Net.QueryParsers.Classic.QueryParser queryParserKeyWord = new global::Lucene.Net.QueryParsers.Classic.QueryParser(global::Lucene.Net.Util.LuceneVersion.LUCENE_48, "keyword", _analyzer);
+                global::Lucene.Net.QueryParsers.Classic.QueryParser queryParserContent = new global::Lucene.Net.QueryParsers.Classic.QueryParser(global::Lucene.Net.Util.LuceneVersion.LUCENE_48, "description", _analyzer);
 
                 Query q1;
                 Query q2;
@@ -70,12 +70,12 @@ namespace SelveNo.Tools
                     q2 = queryParserKeyWord.Parse(key.ToLower());
                     q3 = queryParserContent.Parse(key.ToLower());
 
-                    query1.Add(q1, BooleanClause.Occur.MUST);
-                    query1.Add(q2, BooleanClause.Occur.SHOULD);
-                    query1.Add(q3, BooleanClause.Occur.SHOULD);
+                    query1.Add(q1, Occur.MUST);
+                    query1.Add(q2, Occur.SHOULD);
+                    query1.Add(q3, Occur.SHOULD);
                 }
 
-                ScoreDoc[] docs = _searcher.Search(query1, null, 999).scoreDocs;
+                ScoreDoc[] docs = _searcher.Search(query1, null, 999).ScoreDocs;
 
                 if (key != string.Empty)
                 {
@@ -83,7 +83,7 @@ namespace SelveNo.Tools
                     {
                         SimpleHTMLFormatter simpleHTMLFormatter = new SimpleHTMLFormatter("<em>", "</em>");
                         highlighter = new Highlighter(simpleHTMLFormatter, new QueryScorer(query1));
-                        highlighter.SetTextFragmenter(new SimpleFragmenter(200));
+                        highlighter.TextFragmenter = new SimpleFragmenter(200);
                     }
                 }
 
@@ -104,9 +104,9 @@ namespace SelveNo.Tools
             try
             {
                 BooleanQuery query1 = new BooleanQuery();
-                global::Lucene.Net.QueryParsers.QueryParser queryParserID = new global::Lucene.Net.QueryParsers.QueryParser(global::Lucene.Net.Util.Version.LUCENE_29, "ID", _analyzer);
-                global::Lucene.Net.QueryParsers.QueryParser queryParserTitle = new global::Lucene.Net.QueryParsers.QueryParser(global::Lucene.Net.Util.Version.LUCENE_29, "Keyword", _analyzer);
-                global::Lucene.Net.QueryParsers.QueryParser queryParserContent = new global::Lucene.Net.QueryParsers.QueryParser(global::Lucene.Net.Util.Version.LUCENE_29, "PinYin", _analyzer);
+                global::Lucene.Net.QueryParsers.Classic.QueryParser queryParserID = new global::Lucene.Net.QueryParsers.Classic.QueryParser(global::Lucene.Net.Util.LuceneVersion.LUCENE_48, "ID", _analyzer);
+                global::Lucene.Net.QueryParsers.Classic.QueryParser queryParserTitle = new global::Lucene.Net.QueryParsers.Classic.QueryParser(global::Lucene.Net.Util.LuceneVersion.LUCENE_48, "Keyword", _analyzer);
+                global::Lucene.Net.QueryParsers.Classic.QueryParser queryParserContent = new global::Lucene.Net.QueryParsers.Classic.QueryParser(global::Lucene.Net.Util.LuceneVersion.LUCENE_48, "PinYin", _analyzer);
 
                 Query q1;
                 Query q2;
@@ -117,11 +117,11 @@ namespace SelveNo.Tools
                     q2 = queryParserTitle.Parse(key.ToLower());
                     q3 = queryParserContent.Parse(key.ToLower());
 
-                    query1.Add(q1, BooleanClause.Occur.MUST);
-                    query1.Add(q2, BooleanClause.Occur.SHOULD);
-                    query1.Add(q3, BooleanClause.Occur.SHOULD);
+                    query1.Add(q1, Occur.MUST);
+                    query1.Add(q2, Occur.SHOULD);
+                    query1.Add(q3, Occur.SHOULD);
                 }
-                ScoreDoc[] docs = _searcher.Search(query1, null, 999).scoreDocs;
+                ScoreDoc[] docs = _searcher.Search(query1, null, 999).ScoreDocs;
 
                 if (key != string.Empty)
                 {
@@ -129,7 +129,7 @@ namespace SelveNo.Tools
                     {
                         SimpleHTMLFormatter simpleHTMLFormatter = new SimpleHTMLFormatter("<em>", "</em>");
                         highlighter = new Highlighter(simpleHTMLFormatter, new QueryScorer(query1));
-                        highlighter.SetTextFragmenter(new SimpleFragmenter(200));
+                        highlighter.TextFragmenter = new SimpleFragmenter(200);
                     }
                 }
                 return docs;
@@ -172,7 +172,7 @@ namespace SelveNo.Tools
                 }
                 for (int i = recStart; i < recEnd; i++)
                 {
-                    Document doc = GetDoc(hits[i].doc);
+                    Document doc = GetDoc(hits[i].Doc);
                     CreatProductHtml(doc, ref strHtml, ref highlighter);
                 }
                 string urlstr = string.Format("/search/?key={0}&", HttpUtility.UrlEncode(key)) + "p={0}";
@@ -182,7 +182,7 @@ namespace SelveNo.Tools
 
         private static void CreatProductHtml(Document hitdoc, ref StringBuilder strProductHTM, ref Highlighter highlighter)
         {
-            TokenStream tokenStream = _analyzer.TokenStream("title", new StringReader(hitdoc.Get("title")));
+            TokenStream tokenStream = _analyzer.GetTokenStream("title", new StringReader(hitdoc.Get("title")));
 
             strProductHTM.AppendFormat("<div class=\"offer\" id=\"offer{0}\"><h3 class=\"summary\"><a href=\"http://www.tradehub.example/products/{0}.html\" target=\"_blank\">{1}</a></h3>", hitdoc.Get(@"id"), highlighter.GetBestFragment(tokenStream, hitdoc.Get("title")));
             strProductHTM.AppendFormat(

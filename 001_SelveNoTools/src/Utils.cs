@@ -50,7 +50,7 @@ namespace SelveNo.Tools
             int day = date.Day;
 
             //月份的第一天
-            int[] table1 = { 0, 3, 3, 6, 1, 4, 0, 3, 5, 0, 3, 5 };
+            int[] table1 = { 0, 3, 3, 6, 1, 4, 6, 2, 5, 0, 3, 5 };
             //月份因闰年而产生的差值
             int[] table2 = { 0, 3, 4, 0, 2, 5, 0, 3, 6, 1, 4, 6 };
 
@@ -154,7 +154,7 @@ namespace SelveNo.Tools
             for (int i = 0; i < charbuffers.Length; i++)
             {
                 buffer = System.Text.Encoding.Unicode.GetBytes(charbuffers[i].ToString());
-                sb.Append(String.Format("//u{0:X2}{1:X2}", buffer[1], buffer[0]));
+                sb.Append(String.Format("\\u{0:X2}{1:X2}", buffer[1], buffer[0]));
             }
 
             return sb.ToString();
@@ -233,7 +233,7 @@ namespace SelveNo.Tools
             string FileName = "";
 
             FileName = Constants.IMGPATH.Length<=0? HttpContext.Current.Request.PhysicalApplicationPath : Constants.IMGPATH;
-            Files.FileDel(FileName + filePath);
+            DelUploadFile(FileName + filePath);
 
         }
 
@@ -2052,7 +2052,7 @@ namespace SelveNo.Tools
         /// <returns></returns>
         public static string GetDataRandom()
         {
-            return DateTime.Now.ToString("yyyyMMddHHssf");
+            return DateTime.Now.ToString("yyyyMMddHHmmssf");
         }
         #endregion
 

@@ -159,6 +159,15 @@ namespace ALRITRA.ClassLibrary
             return result;
         }
         /// <summary>
+        /// 获取数字+小写+大写的随机字符串
+        /// </summary>
+        /// <param name="length">长度</param>
+        /// <returns>随机字符串</returns>
+        public string GetRandomString(int length)
+        {
+            return GetRandomString(length, 10);
+        }
+        /// <summary>
         /// 获取随机字符串
         /// </summary>
         /// <param name="length">长度</param>

@@ -30,51 +30,6 @@ namespace ALRITRA.ClassLibrary
         public string trade_state_desc;
     }
     /// <summary>
-    /// sid is the merchant's own id; poi_id is assigned by the platform after review.
-    /// </summary>
-    public struct PoiBaseInfo
-    {
-        public string sid;
-        public string poi_id;
-        public int available_state;
-        public int update_status;
-        public string business_name;
-        public string branch_name;
-        public string province;
-        public string city;
-        public string district;
-        public string address;
-        public string telephone;
-        public string categories;
-        /// <summary>
-        /// offset_type states which coordinate system longitude and latitude use; they are strings,
-        /// so parse before doing maths.
-        /// </summary>
-        public int offset_type;
-        //经
-        public string longitude;
-        //纬
-        public string latitude;
-        public string photo_list;
-        public string special;
-        public string open_time;
-        /// <summary>
-        /// avg_price is an integer amount.
-        /// </summary>
-        public int avg_price;
-        public string introduction;
-        public string recommend;
-    }
-    /// <summary>
-    /// Check errcode before reading base_info; it stays default on failure.
-    /// </summary>
-    public struct PoiInfo
-    {
-        public string errcode;
-        public string errmsg;
-        public PoiBaseInfo base_info;
-    }
-    /// <summary>
     /// When subscribe is 0 the profile fields are usually empty, so only openid can be relied on.
     /// </summary>
     public struct WechatUser
