@@ -1,0 +1,132 @@
+// Test helper: hosts ASP.NET pages in-process (xsp4 from Debian fails at start under this Mono).
+// The site lives in a temp folder whose bin/ holds the test's assemblies; requests go through
+// HttpRuntime.ProcessRequest with a worker request that carries a method, a body and cookies,
+// and the cookies the site sets (ASP.NET_SessionId included) are kept for the next request.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Web;
+using System.Web.Hosting;
+
+namespace Tests.Shared
+{
+    public class AspNetHost : MarshalByRefObject
+    {
+        public static string CreateSite(string webConfigAppSettings = "")
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "site-" + Guid.NewGuid().ToString("N"));
+            string bin = Path.Combine(dir, "bin");
+            Directory.CreateDirectory(bin);
+            foreach (string f in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
+                if (f.EndsWith(".dll") || f.EndsWith(".pdb"))
+                    File.Copy(f, Path.Combine(bin, Path.GetFileName(f)));
+            File.WriteAllText(Path.Combine(dir, "web.config"),
+                "<?xml version=\"1.0\"?><configuration><appSettings>" + webConfigAppSettings +
+                "</appSettings><system.web><compilation debug=\"true\" /><sessionState mode=\"InProc\" cookieless=\"false\" /><customErrors mode=\"Off\" /></system.web></configuration>");
+            return dir;
+        }
+
+        public static AspNetHost Start(string siteDir)
+        {
+            return (AspNetHost)ApplicationHost.CreateApplicationHost(typeof(AspNetHost), "/", siteDir);
+        }
+
+        public override object InitializeLifetimeService() { return null; }
+
+        private readonly Dictionary<string, string> _cookies = new Dictionary<string, string>();
+
+        public void SetCookie(string name, string value) { _cookies[name] = value; }
+
+        public string Get(string page, string query = "")
+        {
+            return Send("GET", page, query, null, null);
+        }
+
+        public string Post(string page, string query, string contentType, byte[] body)
+        {
+            return Send("POST", page, query, contentType, body);
+        }
+
+        public string PostForm(string page, string form)
+        {
+            return Post(page, "", "application/x-www-form-urlencoded", Encoding.UTF8.GetBytes(form));
+        }
+
+        /// <summary>A multipart/form-data body with one file field and optional text fields.</summary>
+        public static byte[] Multipart(string boundary, string field, string fileName, byte[] content, params string[] nameValues)
+        {
+            MemoryStream ms = new MemoryStream();
+            Action<string> w = s => { byte[] b = Encoding.UTF8.GetBytes(s); ms.Write(b, 0, b.Length); };
+            for (int i = 0; i + 1 < nameValues.Length; i += 2)
+                w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + nameValues[i] + "\"\r\n\r\n" + nameValues[i + 1] + "\r\n");
+            w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            ms.Write(content, 0, content.Length);
+            w("\r\n--" + boundary + "--\r\n");
+            return ms.ToArray();
+        }
+
+        private string Send(string verb, string page, string query, string contentType, byte[] body)
+        {
+            StringWriter output = new StringWriter();
+            Request req = new Request(page, query, output, verb, contentType, body,
+                string.Join("; ", _cookies.Select(c => c.Key + "=" + c.Value)));
+            HttpRuntime.ProcessRequest(req);
+            req.Done.WaitOne(30000);
+            foreach (string setCookie in req.SetCookies)
+            {
+                string pair = setCookie.Split(';')[0];
+                int eq = pair.IndexOf('=');
+                if (eq > 0) _cookies[pair.Substring(0, eq).Trim()] = pair.Substring(eq + 1);
+            }
+            return output.ToString();
+        }
+
+        private class Request : SimpleWorkerRequest
+        {
+            private readonly string _verb, _contentType, _cookie;
+            private readonly byte[] _body;
+            public readonly List<string> SetCookies = new List<string>();
+            public readonly System.Threading.ManualResetEvent Done = new System.Threading.ManualResetEvent(false);
+
+            public Request(string page, string query, TextWriter output, string verb, string contentType, byte[] body, string cookie)
+                : base(page, query, output)
+            {
+                _verb = verb; _contentType = contentType; _body = body; _cookie = cookie;
+            }
+
+            public override string GetHttpVerbName() { return _verb; }
+
+            public override string GetKnownRequestHeader(int index)
+            {
+                if (index == HeaderCookie) return _cookie;
+                if (index == HeaderContentType) return _contentType;
+                if (index == HeaderContentLength) return _body == null ? null : _body.Length.ToString();
+                return base.GetKnownRequestHeader(index);
+            }
+
+            public override byte[] GetPreloadedEntityBody() { return _body; }
+            public override bool IsEntireEntityBodyIsPreloaded() { return true; }
+            public override int ReadEntityBody(byte[] buffer, int size) { return 0; }
+
+            public override void SendKnownResponseHeader(int index, string value)
+            {
+                if (index == HeaderSetCookie) SetCookies.Add(value);
+                base.SendKnownResponseHeader(index, value);
+            }
+
+            public override void SendUnknownResponseHeader(string name, string value)
+            {
+                if (string.Equals(name, "Set-Cookie", StringComparison.OrdinalIgnoreCase)) SetCookies.Add(value);
+                base.SendUnknownResponseHeader(name, value);
+            }
+
+            public override void EndOfRequest()
+            {
+                base.EndOfRequest();
+                Done.Set();
+            }
+        }
+    }
+}
