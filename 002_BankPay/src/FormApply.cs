@@ -5,8 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using SelveNo.Tools;
 using ALRITRA.ClassLibrary;
+using TypeParse = ALRITRA.ClassLibrary.TypeParse;
 using WP_Control;
-using Controls;
 
 namespace BankPay
 {

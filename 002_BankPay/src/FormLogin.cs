@@ -10,6 +10,7 @@ using System.Management;
 using SelveNo.Tools;
 using System.Threading;
 using ALRITRA.ClassLibrary;
+using TypeParse = ALRITRA.ClassLibrary.TypeParse;
 using WP_Control;
 using System.Configuration;
 

@@ -1,5 +1,3 @@
-using SelveNo.Tools.BankPay.Barcode;//百度二维码
-using SelveNo.Tools.BankPay.QRCode;//微信二维码
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,8 +5,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using ThoughtWorks.QRCode.Codec;
-using ALRITRA.ClassLibrary.DbUtility;
-using ALRITRA.ClassLibrary.Printer;
 using WP_Control;
 namespace BankPay
 {

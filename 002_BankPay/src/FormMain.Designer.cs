@@ -7,12 +7,8 @@ using System.Drawing.Drawing2D;
 using System.Media;
 using System.ServiceProcess;
 using System.Management;
-using WP.Data;
-using BarcodeLib;
 
-using SiteCommon.Entities;
 using ThoughtWorks.QRCode.Codec;
-using wvs.bankpay.busiLogic;
 using SiteCommon;
 using System.Net.Http;
 using Newtonsoft.Json;

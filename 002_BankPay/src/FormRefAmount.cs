@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using ALRITRA.ClassLibrary;
+using TypeParse = ALRITRA.ClassLibrary.TypeParse;
 using SelveNo.Tools;
 
 namespace BankPay

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SelveNo.Tools;
 using ALRITRA.ClassLibrary;
+using TypeParse = ALRITRA.ClassLibrary.TypeParse;
 
 namespace BankPay
 {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using SiteCommon;
 using SelveNo.Tools;
 using ALRITRA.ClassLibrary;
+using TypeParse = ALRITRA.ClassLibrary.TypeParse;
 using Microsoft.Win32;
 using System.Threading;
 using System.IO;
@@ -164,7 +165,8 @@ namespace BankPay
         }
 
         /// <summary>
-        /// CurrentDeployment throws when the app was not started through a deployment, so the catch
+        /// CurrentDeployment throws when the app was not started through a deployment, and Mono has
+        /// no System.Deployment (the local function fails to load inside the try), so the catch
         /// falls back to the assembly version.
         /// </summary>
         private Version GetRunningVersion
@@ -173,12 +175,13 @@ namespace BankPay
             {
                 try
                 {
-                    return System.Deployment.Application.ApplicationDeployment.CurrentDeployment.CurrentVersion;
+                    return DeploymentVersion();
                 }
                 catch
                 {
                     return System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                 }
+                Version DeploymentVersion() => System.Deployment.Application.ApplicationDeployment.CurrentDeployment.CurrentVersion;
             }
         }
 
