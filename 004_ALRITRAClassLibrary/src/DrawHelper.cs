@@ -186,7 +186,7 @@ namespace ALRITRA.ClassLibrary
                 string cstr = code.Substring(i, 1);         
                 Brush brush = new SolidBrush(r.GetRandomColor());         
                 Point point = new Point(nx, ny);         
-                g.DrawString(cstr, fonts[r.GetRandomInt(fonts.Length - 1)], brush, point);     
+                g.DrawString(cstr, fonts[r.GetRandomInt(fonts.Length)], brush, point);     
             }         
             //画图片的前景干扰点        
             for (int i = 0; i < 10; i++)         

@@ -70,7 +70,7 @@ namespace ALRITRA.ClassLibrary
         {
             StringBuilder strJson = new StringBuilder();
             strJson.Append("{");
-            strJson.AppendFormat("\"errmsg\":\"{0}\"", msg);
+            strJson.AppendFormat("\"errmsg\":{0}", JsonConvert.ToString(msg));
             strJson.Append("}");
 
             return strJson.ToString();

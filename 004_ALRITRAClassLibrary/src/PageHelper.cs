@@ -202,7 +202,7 @@ namespace ALRITRA.ClassLibrary
             }
             else
             {
-                return TypeParse.ToInt(str, 0);
+                return TypeParse.ToInt(str, defaultValue);
             }
         }
         #endregion
@@ -588,6 +588,7 @@ namespace ALRITRA.ClassLibrary
             {
                 HttpCookie cookie = HttpContext.Current.Request.Cookies[name];
                 cookie.Values.Remove(key);
+                HttpContext.Current.Response.Cookies.Add(cookie);
             }
         }
         #endregion

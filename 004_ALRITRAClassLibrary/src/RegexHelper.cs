@@ -90,7 +90,7 @@ namespace ALRITRA.ClassLibrary
         /// <returns>true验证正确，false验证失败</returns>
         public static bool IsMatchUrl(string input)
         {
-            string pattern = @"^([a-zA-z]+://)?([\w-]+\.)+[\w-]+(/[\w- ./?%&=]*)?$";
+            string pattern = @"^([a-zA-Z]+://)?([\w-]+\.)+[\w-]+(/[\w- ./?%&=]*)?$";
             return Regex.IsMatch(input, pattern);
         }
 
@@ -168,7 +168,7 @@ namespace ALRITRA.ClassLibrary
         /// <returns>true验证正确，false验证失败</returns>
         public static bool IsMatchFloat(string input)
         {
-            string pattern = @"^(-?\d+)(\.\d+)?";
+            string pattern = @"^(-?\d+)(\.\d+)?$";
             return Regex.IsMatch(input, pattern);
 
         }

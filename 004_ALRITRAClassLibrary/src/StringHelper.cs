@@ -112,12 +112,12 @@ namespace ALRITRA.ClassLibrary
         }
 
         /// <summary>
-        /// 字符串是否等于组中的某一个
+        /// 字符串是否包含组中的某一个
         /// </summary>
         public static bool IsContains(string str, bool IsCaseSensitive, params string[] arr)
         {
             StringComparison comparison = IsCaseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
-            return arr.Any(s => string.Equals(str, s, comparison));
+            return arr.Any(s => str.IndexOf(s, comparison) >= 0);
         }
 
         /// <summary>

@@ -260,10 +260,9 @@ namespace ALRITRA.ClassLibrary
             else
             {
                 decimal result = defaultValue;
-                // The parsed value is returned as is; digits is not applied to it.
                 if (decimal.TryParse(aim.ToString(), out result))
                 {
-                    return result;
+                    return Math.Round(result, digits);
                 }
                 return defaultValue;
             }

@@ -122,6 +122,12 @@ namespace Tests.Shared
                 base.SendUnknownResponseHeader(name, value);
             }
 
+            public override void SendResponseFromFile(string filename, long offset, long length)
+            {
+                byte[] data = File.ReadAllBytes(filename);
+                SendResponseFromMemory(data.Skip((int)offset).Take(length < 0 ? data.Length : (int)length).ToArray(), length < 0 ? data.Length - (int)offset : (int)length);
+            }
+
             public override void EndOfRequest()
             {
                 base.EndOfRequest();
