@@ -50,6 +50,7 @@ namespace SiteCommon
         /// 图片服务器物理路径
         /// </summary>
         public static string Image_Service = WebConfigHelper.GetConfig("Image_Service");
+        public static string IMGPATH = SelveNo.Tools.Constants.IMGPATH;//图片存放根目录
 
         /// <summary>
         /// Plain reads like this have no fallback. An unset key gives whatever GetConfig returns
