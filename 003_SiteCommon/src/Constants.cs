@@ -148,7 +148,7 @@ namespace SiteCommon
         /// <summary>
         /// 登录窗口logo
         /// </summary>
-        public static string LoginPic = WebConfigHelper.GetConfig("LogoPic");
+        public static string LoginPic = WebConfigHelper.GetConfig("LoginPic");
 
         /// <summary>
         /// 二维码

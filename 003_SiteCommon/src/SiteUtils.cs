@@ -477,10 +477,7 @@ namespace SiteCommon
         }
         public static bool IsTel(string source)
         {
-            // Anchors are only set on some alternatives: "14" numbers can match anywhere in the
-            // string, and the "13" branch needs nothing after the ninth digit only because of its
-            // own "$".
-            return Regex.IsMatch(source, @"^13[0-9]{9}$|14[0-9]{9}|15[0-9]{9}$|18[0-9]{9}$", RegexOptions.IgnoreCase);
+            return Regex.IsMatch(source, @"^(13[0-9]{9}|14[0-9]{9}|15[0-9]{9}|18[0-9]{9})$", RegexOptions.IgnoreCase);
         }
         /// <summary>
         /// 判断身份证

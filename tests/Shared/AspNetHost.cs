@@ -1,6 +1,6 @@
 // Test helper: hosts ASP.NET pages in-process (xsp4 from Debian fails at start under this Mono).
 // The site lives in a temp folder whose bin/ holds the test's assemblies; requests go through
-// HttpRuntime.ProcessRequest with a worker request that carries a method, a body and cookies,
+// HttpRuntime.ProcessRequest with a worker request that carries a method, a body, cookies and a User-Agent,
 // and the cookies the site sets (ASP.NET_SessionId included) are kept for the next request.
 using System;
 using System.Collections.Generic;
@@ -61,7 +61,7 @@ namespace Tests.Shared
             Action<string> w = s => { byte[] b = Encoding.UTF8.GetBytes(s); ms.Write(b, 0, b.Length); };
             for (int i = 0; i + 1 < nameValues.Length; i += 2)
                 w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + nameValues[i] + "\"\r\n\r\n" + nameValues[i + 1] + "\r\n");
-            w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field + "\"; filename=\"" + fileName + "\"\r\nContent-Type: " + MimeMapping.GetMimeMapping(fileName) + "\r\n\r\n");
             ms.Write(content, 0, content.Length);
             w("\r\n--" + boundary + "--\r\n");
             return ms.ToArray();
@@ -103,6 +103,7 @@ namespace Tests.Shared
                 if (index == HeaderCookie) return _cookie;
                 if (index == HeaderContentType) return _contentType;
                 if (index == HeaderContentLength) return _body == null ? null : _body.Length.ToString();
+                if (index == HeaderUserAgent) return "Mozilla/5.0";
                 return base.GetKnownRequestHeader(index);
             }
 
