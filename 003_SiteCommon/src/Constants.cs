@@ -50,6 +50,7 @@ namespace SiteCommon
         /// 图片服务器物理路径
         /// </summary>
         public static string Image_Service = WebConfigHelper.GetConfig("Image_Service");
+        public static string IMGPATH = SelveNo.Tools.Constants.IMGPATH;//图片存放根目录
 
         /// <summary>
         /// Plain reads like this have no fallback. An unset key gives whatever GetConfig returns
@@ -147,7 +148,7 @@ namespace SiteCommon
         /// <summary>
         /// 登录窗口logo
         /// </summary>
-        public static string LoginPic = WebConfigHelper.GetConfig("LogoPic");
+        public static string LoginPic = WebConfigHelper.GetConfig("LoginPic");
 
         /// <summary>
         /// 二维码
