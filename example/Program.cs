@@ -10,6 +10,8 @@ namespace Example
         private static void Main()
         {
             Part1.Run();
+            Part4.Run();
+            Part3.Run();
         }
     }
 }
