@@ -109,14 +109,8 @@ namespace BankPay
         /// </summary>
         private void ShowCombineTab(int index)
         {
-            WPImage[] tabs = { tabpCombineQrCode, tabpCombinecash, tabpCombinepos, tabpCombineref };
-            WPTextBox[] inputs = { txtCombineFee, txtCombineCash, txtCombinePos, txtCombineRef };
-            for (int i = 0; i < tabs.Length; i++)
-            {
-                tabs[i].Selected = i == index;
-            }
-            tab_Combine_Show.SelectedIndex = index;
-            inputs[index].Select();
+            ShowTab(tab_Combine_Show, index, new[] { tabpCombineQrCode, tabpCombinecash, tabpCombinepos, tabpCombineref },
+                new[] { txtCombineFee, txtCombineCash, txtCombinePos, txtCombineRef });
         }
 
         /// <summary>
@@ -124,13 +118,20 @@ namespace BankPay
         /// </summary>
         private void ShowChannelTab(int index)
         {
-            WPImage[] tabs = { tabpWxQrCode, tabpAliPayQrCode, tabpBfbQrCode, tabpQQQrCode, tabpJdQrCode };
-            WPTextBox[] inputs = { txtQrcodeAccountWx, txtQrcodeAccountAliPay, txtQrcodeAccountBfb, txtQrcodeAccountQQ, txtQrcodeAccountJd };
+            ShowTab(tab_qrcode_show, index, new[] { tabpWxQrCode, tabpAliPayQrCode, tabpBfbQrCode, tabpQQQrCode, tabpJdQrCode },
+                new[] { txtQrcodeAccountWx, txtQrcodeAccountAliPay, txtQrcodeAccountBfb, txtQrcodeAccountQQ, txtQrcodeAccountJd });
+        }
+
+        /// <summary>
+        /// 只高亮选中的页签，显示它的页，光标放到它的输入框
+        /// </summary>
+        private void ShowTab(TabControl tab, int index, WPImage[] tabs, WPTextBox[] inputs)
+        {
             for (int i = 0; i < tabs.Length; i++)
             {
                 tabs[i].Selected = i == index;
             }
-            tab_qrcode_show.SelectedIndex = index;
+            tab.SelectedIndex = index;
             inputs[index].Select();
         }
 
