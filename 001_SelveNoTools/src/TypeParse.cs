@@ -166,7 +166,8 @@ namespace SelveNo.Tools
 
             try
             {
-                Decimal.TryParse(strValue.ToString(), out defValue);
+                decimal result;
+                if (Decimal.TryParse(strValue.ToString(), out result)) defValue = result;
             }
             catch
             {

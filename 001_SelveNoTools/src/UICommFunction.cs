@@ -20,9 +20,9 @@ namespace SelveNo.Tools
                     return "";
 
                 int count = 0;
-                for (int i = list.Count - 1; i > 0; i--)
+                for (int i = list.Count - 1; i >= 0; i--)
                 {
-                    if (count > showCount)
+                    if (count >= showCount)
                         return builder.ToString();
                     var date_file = DateTime.ParseExact(list[i].ToString(), "yyyyMMdd", null, System.Globalization.DateTimeStyles.AllowWhiteSpaces);
                     if (date > date_file)

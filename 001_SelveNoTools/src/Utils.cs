@@ -2850,7 +2850,7 @@ namespace SelveNo.Tools
         public static void layerMsg(string msg, string url)
         {
             Page page = (Page)HttpContext.Current.CurrentHandler;
-            page.ClientScript.RegisterStartupScript(page.GetType(), "myscript", "<script>layerMsg(\"" + msg + "\"); setTimeout(function () {location.href = " + url + ";}, 2000);</script>");
+            page.ClientScript.RegisterStartupScript(page.GetType(), "myscript", "<script>layerMsg(\"" + msg + "\"); setTimeout(function () {location.href = \"" + url + "\";}, 2000);</script>");
         }
     }
 

@@ -19,5 +19,27 @@ namespace SelveNo.Tools.Tests
             Assert.Equal("ok", host.Get("login.aspx"));
             Assert.Equal("user=42", host.Get("users.aspx"));
         }
+
+        [Fact]
+        public void ManagerAndMemberPageBasesRedirectAnonymousAndShowLoggedIn()
+        {
+            string site = AspNetHost.CreateSite("<add key=\"Current_DOMAIN\" value=\"www.shop.test\" />");
+            File.WriteAllText(Path.Combine(site, "admin.aspx"),
+                "<%@ Page Language=\"C#\" Inherits=\"SelveNo.Tools.ManagerPageBase\" %>manager=<%= managerID %>");
+            File.WriteAllText(Path.Combine(site, "login.aspx"),
+                "<%@ Page Language=\"C#\" %><% Session[SelveNo.Tools.Constants.Manager_Session] = \"7\"; %>ok");
+            File.WriteAllText(Path.Combine(site, "member.aspx"),
+                "<%@ Page Language=\"C#\" Inherits=\"SelveNo.Tools.MemberPageBase\" %>member=<%= Request.Cookies[SelveNo.Tools.Constants.Member_UserID].Value %>");
+            AspNetHost host = AspNetHost.Start(site);
+            Assert.Contains("window.top.location.href='/login.aspx'", host.Get("admin.aspx"));
+            Assert.Contains("window.top.location.href='/login.aspx'", host.Get("member.aspx"));
+            host.Get("login.aspx");
+            Assert.Equal("manager=7", host.Get("admin.aspx"));
+            host.SetCookie(SelveNo.Tools.Constants.Member_UserID, "0");
+            Assert.Contains("window.top.location.href='/login.aspx'", host.Get("member.aspx"));
+            host.SetCookie(SelveNo.Tools.Constants.Member_UserID, "5");
+            host.SetCookie(SelveNo.Tools.Constants.Member_Type, "2");
+            Assert.Equal("member=5", host.Get("member.aspx"));
+        }
     }
 }

@@ -8,9 +8,12 @@ namespace SelveNo.Tools.Tests
         [Fact]
         public void ReadsSettingsFromConfig()
         {
-            Assert.Equal("/data/img/", Constants.IMGPATH);
+            Assert.Equal("img/", Constants.IMGPATH);
+            Assert.Equal("xmldata", Constants.XMLPath);
+            Assert.Equal("www.shop.test", Constants.Current_DOMAIN);
+            Assert.Equal("", Constants.TemplatesPath);
             Assert.Equal("", WebConfigHelper.GetConfig("NoSuchKey"));
-            Assert.Equal("/data/xml", Config.GetConfigurationValue("xmlPath"));
+            Assert.Equal("xmldata", Config.GetConfigurationValue("xmlPath"));
         }
     }
 }

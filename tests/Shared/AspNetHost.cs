@@ -37,7 +37,12 @@ namespace Tests.Shared
 
         private readonly Dictionary<string, string> _cookies = new Dictionary<string, string>();
 
+        private readonly Dictionary<string, string> _headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
         public void SetCookie(string name, string value) { _cookies[name] = value; }
+
+        /// <summary>A request header sent with every later request (null removes it).</summary>
+        public void SetHeader(string name, string value) { if (value == null) _headers.Remove(name); else _headers[name] = value; }
 
         public string Get(string page, string query = "")
         {
@@ -57,11 +62,17 @@ namespace Tests.Shared
         /// <summary>A multipart/form-data body with one file field and optional text fields.</summary>
         public static byte[] Multipart(string boundary, string field, string fileName, byte[] content, params string[] nameValues)
         {
+            return Multipart(boundary, field, fileName, "application/octet-stream", content, nameValues);
+        }
+
+        /// <summary>The same, with the file part's content type.</summary>
+        public static byte[] Multipart(string boundary, string field, string fileName, string fileContentType, byte[] content, params string[] nameValues)
+        {
             MemoryStream ms = new MemoryStream();
             Action<string> w = s => { byte[] b = Encoding.UTF8.GetBytes(s); ms.Write(b, 0, b.Length); };
             for (int i = 0; i + 1 < nameValues.Length; i += 2)
                 w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + nameValues[i] + "\"\r\n\r\n" + nameValues[i + 1] + "\r\n");
-            w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field + "\"; filename=\"" + fileName + "\"\r\nContent-Type: " + fileContentType + "\r\n\r\n");
             ms.Write(content, 0, content.Length);
             w("\r\n--" + boundary + "--\r\n");
             return ms.ToArray();
@@ -71,7 +82,7 @@ namespace Tests.Shared
         {
             StringWriter output = new StringWriter();
             Request req = new Request(page, query, output, verb, contentType, body,
-                string.Join("; ", _cookies.Select(c => c.Key + "=" + c.Value)));
+                string.Join("; ", _cookies.Select(c => c.Key + "=" + c.Value)), _headers);
             HttpRuntime.ProcessRequest(req);
             req.Done.WaitOne(30000);
             foreach (string setCookie in req.SetCookies)
@@ -87,13 +98,14 @@ namespace Tests.Shared
         {
             private readonly string _verb, _contentType, _cookie;
             private readonly byte[] _body;
+            private readonly Dictionary<string, string> _headers;
             public readonly List<string> SetCookies = new List<string>();
             public readonly System.Threading.ManualResetEvent Done = new System.Threading.ManualResetEvent(false);
 
-            public Request(string page, string query, TextWriter output, string verb, string contentType, byte[] body, string cookie)
+            public Request(string page, string query, TextWriter output, string verb, string contentType, byte[] body, string cookie, Dictionary<string, string> headers)
                 : base(page, query, output)
             {
-                _verb = verb; _contentType = contentType; _body = body; _cookie = cookie;
+                _verb = verb; _contentType = contentType; _body = body; _cookie = cookie; _headers = headers;
             }
 
             public override string GetHttpVerbName() { return _verb; }
@@ -103,7 +115,20 @@ namespace Tests.Shared
                 if (index == HeaderCookie) return _cookie;
                 if (index == HeaderContentType) return _contentType;
                 if (index == HeaderContentLength) return _body == null ? null : _body.Length.ToString();
+                string value;
+                if (_headers.TryGetValue(GetKnownRequestHeaderName(index), out value)) return value;
                 return base.GetKnownRequestHeader(index);
+            }
+
+            public override string GetUnknownRequestHeader(string name)
+            {
+                string value;
+                return _headers.TryGetValue(name, out value) ? value : base.GetUnknownRequestHeader(name);
+            }
+
+            public override string[][] GetUnknownRequestHeaders()
+            {
+                return _headers.Where(h => GetKnownRequestHeaderIndex(h.Key) < 0).Select(h => new[] { h.Key, h.Value }).ToArray();
             }
 
             public override byte[] GetPreloadedEntityBody() { return _body; }
