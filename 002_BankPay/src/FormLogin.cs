@@ -108,6 +108,12 @@ namespace BankPay
                 int.TryParse(SelveNo.Tools.Config.GetConfigurationValue("IsReGetResource"), out IsReGetResource);
                 if (!File.Exists(strPathAndFileName) || IsReGetResource == 1) //是否强制替换，1强制替换，0不强制。
                 {
+                    //下载服务器的地址可由appSettings的DownloadUrl指定
+                    string url = WebConfigHelper.GetConfig("DownloadUrl");
+                    if (url.Length > 0)
+                    {
+                        address = address.Replace("http://downloads.example", url.TrimEnd('/'));
+                    }
                     WebClient wc = new WebClient();
                     wc.DownloadFile(address, fileName);
                 }
@@ -127,7 +133,7 @@ namespace BankPay
                 {
                     Log.Info("代理商编号已配置。");
                     //下载当班结算
-                    string diirpath = AppDomain.CurrentDomain.BaseDirectory + "\\img";
+                    string diirpath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "img");
                     if (!Directory.Exists(diirpath))
                     {
                         Directory.CreateDirectory(diirpath);
@@ -167,7 +173,7 @@ namespace BankPay
             {
                 this.Icon = new Icon("./img/收银台图标.ico");
             }
-            string strFilePath = System.Windows.Forms.Application.StartupPath + "/" + WebConfigHelper.GetConfig("AgentsID") + "config.json";
+            string strFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, WebConfigHelper.GetConfig("AgentsID") + "config.json");
             if (File.Exists(strFilePath))
             {
                 var model = JsonHelper.JsonToObject<SetModel>(File.ReadAllText(strFilePath, Encoding.UTF8));
@@ -234,6 +240,9 @@ namespace BankPay
                 }
                 this.chkSetAutoLogin.Checked = Config.Setting.AutoLogin;
                 this.chkRememberPwd.Checked = Config.Setting.RememberPwd;
+                //点击次数从已保存的勾选状态算起，第一次点击即取消勾选
+                i = Config.Setting.RememberPwd ? 1 : 0;
+                j = Config.Setting.AutoLogin ? 1 : 0;
                 AutoLogin();
             }
             catch (Exception ex)
@@ -305,6 +314,7 @@ namespace BankPay
                     btnLogin.Text = "自动登录中.";
 
                     myTimer = new System.Timers.Timer();
+                    myTimer.SynchronizingObject = this;
                     myTimer.Enabled = true;
                     myTimer.Interval = 500;
                     myTimer.AutoReset = true;

@@ -83,7 +83,12 @@ namespace BankPay
         public void ApplicationExit()
         {
             icon.Visible = false;
-            Application.Exit();
+            //先关掉打开着的对话框（如设置中心），回到主窗口的消息循环再退出：Mono下对话框的循环会取走退出消息
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+            {
+                form.DialogResult = DialogResult.Cancel;
+            }
+            BeginInvoke(new Action(Application.Exit));
         }
 
         #region《页面切换》

@@ -164,7 +164,7 @@ namespace BankPay
             // Button2 (No) is the default, so pressing Enter does not exit.
             if (MessageBox.Show(this, "确认退出收银系统吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
-                Application.Exit();
+                this.main.ApplicationExit();
             }
         }
 

@@ -13,9 +13,12 @@ namespace BankPay
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            //下载的品牌图片和代理商配置按相对路径读写，工作目录为程序目录
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             FormMain main = new FormMain();
             FormLogin login = new FormLogin();
-            // 登录（ev_login）和申请开通帐号（ev_submitInfo）的处理由FormMain提供，待登录一项接上
+            login.ev_login += main.Login;
+            login.ev_submitInfo += main.ApplyAccount;
             if (login.ShowDialog() == DialogResult.OK)
             {
                 Application.Run(main);

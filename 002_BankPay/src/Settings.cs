@@ -35,13 +35,13 @@ namespace BankPay
         #region《事件处理》
 
         /// <summary>
-        /// 写入程序配置文件，只在两个键都已存在时写入
+        /// 写入程序正在读取的配置文件，只在两个键都已存在时写入
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
             try
             {
-                Configuration config = ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
+                Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
                 if (config.AppSettings.Settings["hostIPMiddleware"] != null && config.AppSettings.Settings["portMiddleware"] != null)
                 {
                     config.AppSettings.Settings["hostIPMiddleware"].Value = txtIp.Text.Trim();
