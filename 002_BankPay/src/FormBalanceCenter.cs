@@ -308,8 +308,7 @@ namespace BankPay
 
         /// <summary>
         /// Printing is allowed only when the last successful query returned exactly three rows. The
-        /// print time is fixed here, before the preview opens, so every page and reprint from the
-        /// same preview shows the same time.
+        /// print time is fixed here, before the slip goes to the default printer.
         /// </summary>
         private void btnPrintTab_Click(object sender, EventArgs e)
         {
@@ -331,9 +330,7 @@ namespace BankPay
                 {
                     PrintDocument printDocument = new PrintDocument();
                     printDocument.PrintPage += new PrintPageEventHandler(this.PrintPage);
-                    PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
-                    printPreviewDialog.Document = printDocument;
-                    printPreviewDialog.ShowDialog();
+                    printDocument.Print();
                 }
             }
             catch (Exception ex)
@@ -369,8 +366,9 @@ namespace BankPay
                     int num3 = 0;
                     graphics.DrawString("结算单", font, controlText, new Rectangle(0, num2 += 10, num - 20, 20), stringFormat);
                     // From here on stringFormat has default alignment, so the boxed fields below
-                    // are left-aligned even though they are drawn in rectangles.
-                    stringFormat = new StringFormat();
+                    // are left-aligned even though they are drawn in rectangles. NoClip: Mono's
+                    // printing drops text drawn in a rectangle after the first one when it clips.
+                    stringFormat = new StringFormat(StringFormatFlags.NoClip);
                     graphics.DrawString("结算日期", font, Brushes.Black, 0f, (float)(num2 += 35));
                     graphics.DrawString(string.Format("{0}", this.fromTime.Text), font2, Brushes.Black, 0f, (float)(num2 += 20));
                     graphics.DrawString(string.Format("至", this.fromTime.Text, this.toTime.Text), font2, Brushes.Black, 0f, (float)(num2 += 20));
@@ -925,6 +923,7 @@ namespace BankPay
             this.ShowInTaskbar = false;
             this.Text = "提示";
             this.TopMost = true;
+            this.Load += new System.EventHandler(this.FormBalanceCenter_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormBalanceCenter_KeyDown);
             this.panMain.ResumeLayout(false);
             this.panMain.PerformLayout();

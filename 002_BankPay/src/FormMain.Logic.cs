@@ -111,6 +111,7 @@ namespace BankPay
         {
             ShowTab(tab_Combine_Show, index, new[] { tabpCombineQrCode, tabpCombinecash, tabpCombinepos, tabpCombineref },
                 new[] { txtCombineFee, txtCombineCash, txtCombinePos, txtCombineRef });
+            LoadOrders(index);
         }
 
         /// <summary>
@@ -120,6 +121,7 @@ namespace BankPay
         {
             ShowTab(tab_qrcode_show, index, new[] { tabpWxQrCode, tabpAliPayQrCode, tabpBfbQrCode, tabpQQQrCode, tabpJdQrCode },
                 new[] { txtQrcodeAccountWx, txtQrcodeAccountAliPay, txtQrcodeAccountBfb, txtQrcodeAccountQQ, txtQrcodeAccountJd });
+            LoadOrders(4 + index);
         }
 
         /// <summary>

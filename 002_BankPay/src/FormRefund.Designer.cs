@@ -205,7 +205,7 @@ namespace BankPay
             this.txtRefundAmount.ForeColor = System.Drawing.Color.FromArgb(161, 161, 161);
             this.txtRefundAmount.Location = new System.Drawing.Point(39, 8);
             this.txtRefundAmount.Name = "txtRefundAmount";
-            this.txtRefundAmount.ReadOnly = true;
+            this.txtRefundAmount.ReadOnly = false;
             this.txtRefundAmount.Size = new System.Drawing.Size(240, 22);
             this.txtRefundAmount.TabIndex = 3;
             this.txtRefundAmount.WaterColor = System.Drawing.Color.DarkGray;

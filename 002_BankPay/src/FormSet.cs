@@ -39,7 +39,7 @@ namespace BankPay
         Point _mousePoint;
         /// <summary>
         /// Takes the main window so this form can read its account fields, hide it while an area is
-        /// picked, and ask it to exit. The Run key is opened writable under HKLM; without enough
+        /// picked, and ask it to exit. The Run key is opened writable (created if missing) under HKLM; without enough
         /// rights it throws, the error is only logged, and key stays null, which turns off the
         /// start-with-Windows read and write.
         /// </summary>
@@ -55,7 +55,7 @@ namespace BankPay
 
             try
             {
-                key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+                key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
             }
             catch (Exception ex)
             {
@@ -297,7 +297,7 @@ namespace BankPay
                 case 0:
                     GetAccountInfo();
                     break;
-                case 4:
+                case 3:
                     BindData();
                     break;
                 case 6:
