@@ -509,13 +509,23 @@ namespace BankPay
             }
         }
 
+        /// <summary>
+        /// 设置中心；在其中退出或重启程序时（退出登录、内网设置、刷新资源），Mono只结束设置窗口的消息循环，
+        /// 主窗口已关闭而程序不退出，这里结束进程
+        /// </summary>
         private void btnSet_Click(object sender, EventArgs e)
         {
+            bool exiting = false;
             using (FormSet form = new FormSet(this))
             {
                 form.ev_updatePwd += UpdatePwd;
                 form.ev_updateRefundPwd += UpdateRefundPwd;
+                form.FormClosing += (s, ev) => exiting |= ev.CloseReason == CloseReason.ApplicationExitCall;
                 form.ShowDialog(this);
+            }
+            if (exiting)
+            {
+                Environment.Exit(0);
             }
         }
 
