@@ -10,6 +10,7 @@ namespace Example
         private static void Main()
         {
             Part1.Run();
+            PartWechat.Run();
         }
     }
 }

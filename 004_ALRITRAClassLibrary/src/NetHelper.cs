@@ -53,7 +53,7 @@ namespace ALRITRA.ClassLibrary
             StreamReader reader = null;
             try
             {
-                request = WebRequest.Create(url) as HttpWebRequest;
+                request = WebRequest.Create(MapHost(url)) as HttpWebRequest;
                 request.ContentType = "application/x-www-form-urlencoded";
                 request.Method = "GET";
                 response = request.GetResponse() as HttpWebResponse;
@@ -111,7 +111,7 @@ namespace ALRITRA.ClassLibrary
         /// <returns>string</returns>
         public static string CreatePostHttpResult(string url, string data, Encoding encode, string cert = "", string password = "")
         {
-            HttpWebRequest request = WebRequest.Create(url) as HttpWebRequest;
+            HttpWebRequest request = WebRequest.Create(MapHost(url)) as HttpWebRequest;
             request.Method = "POST";
             if (!TypeParse.IsNull(cert))
             {
@@ -131,6 +131,18 @@ namespace ALRITRA.ClassLibrary
                 string result = reader.ReadToEnd();
                 return result;
             }
+        }
+
+        /// <summary>
+        /// 按配置换掉请求地址的主机：appSettings中以主机名为键（如api.weixin.qq.com），值为替代的地址（如http://127.0.0.1:18731），未配置时地址不变
+        /// </summary>
+        /// <param name="url">请求地址</param>
+        /// <returns>string</returns>
+        public static string MapHost(string url)
+        {
+            Uri uri = new Uri(url);
+            string host = WebConfigHelper.GetConfig(uri.Host);
+            return TypeParse.IsNull(host) ? url : host.TrimEnd('/') + uri.PathAndQuery;
         }
 
         /// <summary>

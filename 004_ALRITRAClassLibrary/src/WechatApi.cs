@@ -160,7 +160,7 @@ namespace ALRITRA.ClassLibrary
             // The boundary comes from the current tick count in hex; it only has to be a string
             // that does not appear inside the file bytes.
             string boundary = "---------------------------" + DateTime.Now.Ticks.ToString("x");//分隔符
-            WebRequest webRequest = WebRequest.Create(string.Format("http://file.api.weixin.qq.com/cgi-bin/media/upload?access_token={0}&type={1}", access_token, mediaType));
+            WebRequest webRequest = WebRequest.Create(NetHelper.MapHost(string.Format("http://file.api.weixin.qq.com/cgi-bin/media/upload?access_token={0}&type={1}", access_token, mediaType)));
             webRequest.Method = "POST";
             webRequest.ContentType = "multipart/form-data; boundary=" + boundary;
             // The part header carries the server-side full path as filename and the byte length as
@@ -210,7 +210,7 @@ namespace ALRITRA.ClassLibrary
 
             string boundary = "---------------------------" + DateTime.Now.Ticks.ToString("x");//分隔符
             // This endpoint returns a URL for use inside article bodies rather than a media_id.
-            WebRequest webRequest = WebRequest.Create(string.Format("https://api.weixin.qq.com/cgi-bin/media/uploadimg?access_token={0}", access_token));
+            WebRequest webRequest = WebRequest.Create(NetHelper.MapHost(string.Format("https://api.weixin.qq.com/cgi-bin/media/uploadimg?access_token={0}", access_token)));
             webRequest.Method = "POST";
             webRequest.ContentType = "multipart/form-data; boundary=" + boundary;
             string prestr = string.Format("--{0}\r\nContent-Disposition: form-data; name=\"media\"; filename=\"{1}\"; filelength=\"{2}\"\r\nContent-Type: application/octet-stream\r\n\r\n", boundary, serverPath, fileStream.Length);
@@ -1194,9 +1194,9 @@ namespace ALRITRA.ClassLibrary
 
         public static string CreateMD5Sign(Dictionary<string, string> dic, string key)
         {
-            // Keys are sorted and joined as k=v&, then "key=" plus the merchant key is appended
-            // last and the whole string is MD5-hashed. For example {mch_id:1, appid:a} with key K
-            // gives "appid=a&mch_id=1&key=K".
+            // Keys are sorted and joined as k=v&, leaving out empty values and any "key" or "sign"
+            // entry, then "key=" plus the merchant key is appended last and the whole string is
+            // MD5-hashed. For example {mch_id:1, appid:a} with key K gives "appid=a&mch_id=1&key=K".
             StringBuilder sb = new StringBuilder();
             ArrayList akeys = new ArrayList(dic.Keys);
             // ArrayList.Sort uses the default comparer. The parameter order must match the
@@ -1204,7 +1204,7 @@ namespace ALRITRA.ClassLibrary
             akeys.Sort();
             foreach (string p in akeys)
             {
-                if (!p.Equals("key", StringComparison.CurrentCultureIgnoreCase) || !TypeParse.IsNull(dic[p]) || !p.Equals("sign", StringComparison.CurrentCultureIgnoreCase))
+                if (!p.Equals("key", StringComparison.CurrentCultureIgnoreCase) && !TypeParse.IsNull(dic[p]) && !p.Equals("sign", StringComparison.CurrentCultureIgnoreCase))
                 {
                     sb.AppendFormat("{0}={1}&", p, dic[p]);
                 }
@@ -2026,9 +2026,9 @@ namespace ALRITRA.ClassLibrary
             {
                 if (RegexHelper.IsMatchInt(barCode))
                 {
-                    // Prefixes 11 to 15 map to 1; 28, 31, 91 and 18 map to 2, 3, 4 and 5. For
+                    // Prefixes 10 to 15 map to 1; 28, 31, 91 and 18 map to 2, 3, 4 and 5. For
                     // example "134567890123456789" gives 1, and "281234567890123456" gives 2.
-                    if (barCode.StartsWith("11") || barCode.StartsWith("12") || barCode.StartsWith("13")
+                    if (barCode.StartsWith("10") || barCode.StartsWith("11") || barCode.StartsWith("12") || barCode.StartsWith("13")
                         || barCode.StartsWith("14") || barCode.StartsWith("15"))
                     {
                         return 1;//微信钱包条码
@@ -2215,9 +2215,9 @@ namespace ALRITRA.ClassLibrary
         /// <returns>授权公众号的其他信息</returns>
         public static AuthorizerInfo GetAuthorizerToken(string appid, string authorizer_appid, string token)
         {
-            // This overload posts to the authorizer-token endpoint and reads authorizer_info
+            // This overload posts to the authorizer-info endpoint and reads authorizer_info
             // fields from the response.
-            string url = string.Format("https://api.weixin.qq.com/cgi-bin/component/api_authorizer_token?component_access_token={0}", token);
+            string url = string.Format("https://api.weixin.qq.com/cgi-bin/component/api_get_authorizer_info?component_access_token={0}", token);
             JObject par = new JObject();
             par["component_appid"] = appid;
             par["authorizer_appid"] = authorizer_appid;
@@ -2235,8 +2235,8 @@ namespace ALRITRA.ClassLibrary
             info.verify_type_info = TypeParse.ToInt(par["authorizer_info"]["verify_type_info"]["id"]);
             info.user_name = TypeParse.To_String(par["authorizer_info"]["user_name"]);
             info.alias = TypeParse.To_String(par["authorizer_info"]["alias"]);
-            info.qrcode_url = TypeParse.To_String(par["qrcode_url"]);
-            info.appid = TypeParse.To_String(par["authorization_info"]["appid"]);
+            info.qrcode_url = TypeParse.To_String(par["authorizer_info"]["qrcode_url"]);
+            info.appid = TypeParse.To_String(par["authorization_info"]["authorizer_appid"]);
             return info;
         }
         #endregion
@@ -2379,8 +2379,7 @@ namespace ALRITRA.ClassLibrary
             base_info["sub_title"] = card.sub_title;
             base_info["color"] = card.color;
             base_info["notice"] = card.notice;
-            // service_phone is filled from card.quantity.
-            base_info["service_phone"] = card.quantity;
+            base_info["service_phone"] = card.service_phone;
             base_info["description"] = card.description;
             // Only DATE_TYPE_FIX_TIME_RANGE sends begin/end timestamps; every other type sends
             // fixed_term and fixed_begin_term.
@@ -2472,8 +2471,8 @@ namespace ALRITRA.ClassLibrary
             // The four values are sorted and concatenated before SHA-1, so their order here does
             // not matter, but all four must match what the platform holds.
             string[] ArrTmp = { openid, timestamp.ToString(), card_id, api_ticket };
-            // 字典序（不区分大小写）排序
-            ArrTmp = ArrTmp.OrderBy(z => z).ToArray();
+            // 字典序（按字符编码）排序
+            ArrTmp = ArrTmp.OrderBy(z => z, StringComparer.Ordinal).ToArray();
             string tmpStr = string.Join("", ArrTmp);
 
             string signature = TypeParse.GetSHA1Hash(tmpStr);
@@ -2534,8 +2533,8 @@ namespace ALRITRA.ClassLibrary
                     card_id = TypeParse.To_String(par["card"]["card_id"]),
                     begin_time = TypeParse.ToLong(par["card"]["begin_time"]),
                     end_time = TypeParse.ToLong(par["card"]["end_time"]),
-                    user_card_status = TypeParse.To_String(par["card"]["user_card_status"]),
-                    can_consume = TypeParse.ToBool(par["card"]["can_consume"])
+                    user_card_status = TypeParse.To_String(par["user_card_status"]),
+                    can_consume = TypeParse.ToBool(par["can_consume"])
                 };
                 return user;
             }
@@ -2718,7 +2717,7 @@ namespace ALRITRA.ClassLibrary
                 user.base_info.promotion_url = TypeParse.To_String(par["card"][card_type_json]["base_info"]["promotion_url"]);
                 user.base_info.promotion_url_name = TypeParse.To_String(par["card"][card_type_json]["base_info"]["promotion_url_name"]);
                 user.base_info.promotion_url_sub_title = TypeParse.To_String(par["card"][card_type_json]["base_info"]["promotion_url_sub_title"]);
-                user.base_info.quantity = TypeParse.ToInt(par["card"][card_type_json]["base_info"]["quantity"]);
+                user.base_info.quantity = TypeParse.ToInt(par["card"][card_type_json]["base_info"]["sku"]["quantity"]);
                 user.base_info.service_phone = TypeParse.To_String(par["card"][card_type_json]["base_info"]["service_phone"]);
                 user.base_info.sku = TypeParse.To_String(par["card"][card_type_json]["base_info"]["sku"]);
                 user.base_info.source = TypeParse.To_String(par["card"][card_type_json]["base_info"]["source"]);

@@ -72,7 +72,7 @@ namespace ALRITRA.ClassLibrary
             // The card_id_list array is flattened by stripping quotes and brackets, then split on
             // commas. An empty array "[]" yields a one-element array holding an empty string, not
             // an empty array. This parse also assumes no id contains a comma, quote or bracket.
-            card_id_list = postjson["card_id_list"].ToString().Replace("\"", "").Replace("[", "").Replace("]", "").Split(',');
+            card_id_list = postjson["card_id_list"].ToString(Formatting.None).Replace("\"", "").Replace("[", "").Replace("]", "").Split(',');
             total_num = TypeParse.ToInt(postjson["total_num"], 0);
         }
 
@@ -98,7 +98,7 @@ namespace ALRITRA.ClassLibrary
             card_base_info["notice"] = card.notice;
 
             //预约电话
-            card_base_info["service_phone"] = card.quantity;
+            card_base_info["service_phone"] = card.service_phone;
 
             card_base_info["description"] = card.description;
 
@@ -394,10 +394,10 @@ namespace ALRITRA.ClassLibrary
             // match.
             long timestamp = TypeParse.ToTimestamp(DateTime.Now.AddHours(8));
             string[] arr = new string[] { openid, timestamp.ToString(), card_id, api_ticket };
-            // The four values are sorted as strings before they are joined, so the order of the
-            // array literal above does not matter. The same value set in a different order still
+            // The four values are sorted by character code before they are joined, so the order of
+            // the array literal above does not matter. The same value set in a different order still
             // gives the same signature.
-            var sortArr = arr.OrderBy(z => z).ToArray();
+            var sortArr = arr.OrderBy(z => z, StringComparer.Ordinal).ToArray();
             // The values are joined with no separator. For example, values "b", "a", "c", "d"
             // become "abcd" before hashing.
             string str1 = string.Join("", sortArr);
@@ -454,8 +454,8 @@ namespace ALRITRA.ClassLibrary
                     card_id = TypeParse.To_String(postJson["card"]["card_id"], ""),
                     begin_time = TypeParse.ToLong(postJson["card"]["begin_time"], 0),
                     end_time = TypeParse.ToLong(postJson["card"]["end_time"], 0),
-                    user_card_status = TypeParse.To_String(postJson["card"]["user_card_status"], ""),
-                    can_consume = TypeParse.ToBool(postJson["card"]["can_consume"], false),
+                    user_card_status = TypeParse.To_String(postJson["user_card_status"], ""),
+                    can_consume = TypeParse.ToBool(postJson["can_consume"], false),
                 };
             }
             else

@@ -87,7 +87,7 @@ namespace ALRITRA.ClassLibrary
                 }
                 return null;
             }
-            string[] rows = StringHelper.SplitString(CommonHelper.TBBRTrim(result), Environment.NewLine);
+            string[] rows = StringHelper.SplitString(CommonHelper.TBBRTrim(result).Replace("\r", ""), "\n");
             // The table name carries the date, e.g. bill_date 20140603 gives "微信对账单20140603".
             DataTable billDT = new DataTable("微信对账单"+ bill_date);
             for (int i = 0; i < rows.Length; i++)
