@@ -158,7 +158,7 @@ namespace BankPay
             // An empty or whitespace-only password only refocuses the box, and no call is made.
             if (txtRefPwd.Text.Trim().Length > 0)
             {
-                string[] result = main.CardTypePay(14, TypeParse.ToDouble(lblRefAmount.Text.Trim(),0), this.txtMerNo1.Text, this.txtRefPwd.Text.Trim(), refType);
+                string[] result = main.CardTypePay(14, TypeParse.ToDouble(lblRefAmount.Text.Trim(),0d), this.txtMerNo1.Text, this.txtRefPwd.Text.Trim(), refType);
                 // A result code of "0" means success and closes the dialog; any other code shows
                 // result[1] in the hint box and keeps the dialog open for a retry.
                 if (result[0] == "0")

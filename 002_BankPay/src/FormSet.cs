@@ -72,7 +72,7 @@ namespace BankPay
             double sum = 0;
             foreach (Label lab in labs)
             {
-                double v = TypeParse.ToDouble(lab.Text.Replace("￥", "").Trim(), 0);
+                double v = TypeParse.ToDouble(lab.Text.Replace("￥", "").Trim(), 0d);
                 sum = sum + v;
             }
             return sum;

@@ -202,7 +202,7 @@ namespace BankPay
             // and input "80" fails; text that does not parse counts as 0.
             if (formType == 1)
             {
-                if (ALRITRA.ClassLibrary.TypeParse.ToDouble(txtvipAmount.Text, 0) < ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgPoint.Text, 0))
+                if (ALRITRA.ClassLibrary.TypeParse.ToDouble(txtvipAmount.Text, 0d) < ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgPoint.Text, 0d))
                 {
                     frmFail.ShowTip(this, "积分消费提示", "积分不足,消费失败", 3, txtvipNo.Text);
                     base.Dispose();
@@ -210,12 +210,12 @@ namespace BankPay
                 }
                 else
                 {
-                    if (ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgPoint.Text, 0) > 0)
+                    if (ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgPoint.Text, 0d) > 0)
                     {
                         // 134 spends points and 135 adds points; both send no pay type, no barcode
                         // and 0.00 as the last value. A "0" in payResult[0] means success, and the
                         // dialog then closes with no success prompt.
-                        payResult = main.VipTypePay(134, txtvipNo.Text.Trim(), ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgPoint.Text.Trim(), 0), 0, "", 0.00);
+                        payResult = main.VipTypePay(134, txtvipNo.Text.Trim(), ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgPoint.Text.Trim(), 0d), 0, "", 0.00);
                         if (payResult[0] == "0")
                         {
                             base.Dispose();
@@ -232,9 +232,9 @@ namespace BankPay
             }
             if (formType == 2)
             {
-                if (ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgPoint.Text, 0) > 0)
+                if (ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgPoint.Text, 0d) > 0)
                 {
-                    payResult = main.VipTypePay(135, txtvipNo.Text.Trim(), ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgPoint.Text.Trim(), 0), 0, "", 0.00);
+                    payResult = main.VipTypePay(135, txtvipNo.Text.Trim(), ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgPoint.Text.Trim(), 0d), 0, "", 0.00);
                     if (payResult[0] == "0")
                     {
                         base.Dispose();
@@ -249,7 +249,7 @@ namespace BankPay
                 }
                 return;
             }
-            else if (txtRcgFee.Text.Trim().Length > 0 && ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgFee.Text, 0) > 0)
+            else if (txtRcgFee.Text.Trim().Length > 0 && ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgFee.Text, 0d) > 0)
             {
                 // A scanned code selects the payment channel; an empty box means cash or card
                 // terminal, which the barcode placeholder text says needs no scan.
@@ -286,7 +286,7 @@ namespace BankPay
                     }
                     payResult = main.VipTypePay(133,
                         txtvipNo.Text.Trim(),
-                        ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgFee.Text.Trim(), 0),
+                        ALRITRA.ClassLibrary.TypeParse.ToDouble(txtRcgFee.Text.Trim(), 0d),
                         iRet,
                         txtBarCode.Text.Trim(),
                         0.00);
