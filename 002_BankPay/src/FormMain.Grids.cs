@@ -119,7 +119,7 @@ namespace BankPay
         }
 
         /// <summary>
-        /// 点击图片列：“退款”打开退款窗口，“打印”查询订单后补打小票
+        /// 点击图片列：“退款”打开退款窗口，“打印”查询订单后补打收款/退款小票
         /// </summary>
         private void OrderCellClick(int index, DataGridViewCellEventArgs e)
         {
@@ -140,7 +140,7 @@ namespace BankPay
                 else if (g.Grid.Columns[e.ColumnIndex].HeaderText == "打印")
                 {
                     OrderState(payType, orderId);
-                    PrintReceipt(payType, orderId, true);
+                    PrintReceipt(5, orderId, true);
                 }
             }
             catch (Exception ex)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -90,6 +91,32 @@ namespace BankPay.Tests
         public static T Field<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
+        }
+
+        /// <summary>
+        /// The text (spaces taken out) of a page printed to the cups-pdf queue (~/PDF) since then that holds text;
+        /// "" when none comes within 20 s.
+        /// </summary>
+        public static string Printed(string text, DateTime since)
+        {
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            for (int i = 0; i < 100; i++)
+            {
+                foreach (string pdf in Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf") : new string[0])
+                {
+                    if (File.GetLastWriteTime(pdf) < since.AddSeconds(-1))
+                        continue;
+                    using (Process p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
+                    {
+                        string page = p.StandardOutput.ReadToEnd().Replace(" ", "");
+                        p.WaitForExit();
+                        if (page.Contains(text))
+                            return page;
+                    }
+                }
+                System.Threading.Thread.Sleep(200);
+            }
+            return "";
         }
 
         /// <summary>A signed platform call as FormMain makes it (its own CallApi), for making orders.</summary>

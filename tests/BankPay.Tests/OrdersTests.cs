@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using WP_Control;
 using Xunit;
@@ -71,6 +69,9 @@ namespace BankPay.Tests
             Call(main, "btnWxDataRefresh_Click", Field<Button>(main, "btnWxDataRefresh"), EventArgs.Empty);
             Assert.Equal("", orderId.Text);
             Assert.Equal(paid[0], Cell(wx, 0, "OrderId"));
+            DateTime since = DateTime.Now;
+            Call(main, "dgvWxData_CellContentClick", wx, new DataGridViewCellEventArgs(ColumnOf(wx, "打印"), 0));
+            Assert.Contains("部分退款", Printed(paid[0], since));
             main.Dispose();
         }
 
@@ -224,6 +225,10 @@ namespace BankPay.Tests
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("1笔", Find<Label>(f, "lbl1Count").Text);
                 Assert.Equal("1.00元", Find<Label>(f, "lbl1TotalLastFee").Text);
+                DateTime since = DateTime.Now;
+                grid.Rows[0].Selected = true;
+                Call(f, "dgv1Data_CellContentClick", grid, new DataGridViewCellEventArgs(ColumnOf(grid, "打印"), 0));
+                Assert.Contains("重打", Printed(orders[0], since));
 
                 Click(f, "img2_Classfy");
                 Find<DateTimePicker>(f, "dtp2To").Value = DateTime.Now.AddMinutes(1);
@@ -243,8 +248,7 @@ namespace BankPay.Tests
         public void ShiftSettlementTotalsAndPrintsTheSlip()
         {
             FormMain main = _server.LoggedIn();
-            string pdf = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-            int printed = Directory.Exists(pdf) ? Directory.GetFiles(pdf).Length : 0;
+            DateTime since = DateTime.Now;
             Modal modal = new Modal().Then<FormBalanceCenter>(f =>
             {
                 DataGridView grid = Find<DataGridView>(f, "dgvData");
@@ -264,10 +268,9 @@ namespace BankPay.Tests
             using (modal)
                 Call(main, "btnDataBalance_Click", null, EventArgs.Empty);
             Assert.Equal(0, modal.Pending);
-            // the cups-pdf queue writes the slip to ~/PDF
-            for (int i = 0; i < 100 && (!Directory.Exists(pdf) || Directory.GetFiles(pdf).Length == printed); i++)
-                Thread.Sleep(100);
-            Assert.Equal(printed + 1, Directory.GetFiles(pdf).Length);
+            string slip = Printed("结算单", since);
+            Assert.Contains("公司名称：" + main.companyName, slip);
+            Assert.Contains("收银账户：" + main.cashId, slip);
             main.Dispose();
         }
     }
