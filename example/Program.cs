@@ -12,6 +12,7 @@ namespace Example
             Part1.Run();
             Part4.Run();
             Part3.Run();
+            PartWechat.Run();
         }
     }
 }

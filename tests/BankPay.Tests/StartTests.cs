@@ -200,7 +200,9 @@ namespace BankPay.Tests
                     Cashier.Key(main, Keys.W);
                     Assert.Equal(0, combine.SelectedIndex);
                     bool paged = false;
-                    Cashier.Field<Button>(main, "btnCmbPageNext").Click += (s, e) => paged = true;
+                    Button next = Cashier.Field<Button>(main, "btnCmbPageNext");
+                    next.Enabled = true; // as when the page has a next one
+                    next.Click += (s, e) => paged = true;
                     Cashier.Key(main, Keys.Down);
                     Assert.True(paged);
 
@@ -216,8 +218,12 @@ namespace BankPay.Tests
                     Cashier.Raise(logo, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                     Cashier.Raise(logo, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 25, 15, 0));
                     Assert.Equal(new Point(at.X + 20, at.Y + 10), main.Location);
-                    Cashier.Later(() => Cashier.Click(Cashier.Field<Control>(main, "btnClose")));
+                    Cashier.Later(() => Cashier.Key(main, Keys.S));
                 }),
+                Cashier.When<FormDataCenter>(center => center.Close()),
+                Cashier.When<FormMain>(main => Cashier.Later(() => Cashier.Key(main, Keys.A))),
+                Cashier.When<FormBalanceCenter>(balance => balance.Close()),
+                Cashier.When<FormMain>(main => Cashier.Later(() => Cashier.Click(Cashier.Field<Control>(main, "btnClose")))),
                 Cashier.Answer("No"),
                 Cashier.When<FormMain>(main =>
                 {
@@ -264,7 +270,7 @@ namespace BankPay.Tests
                 new[] { login, Cashier.When<FormMain>(m => Cashier.Later(() => Cashier.Field<ToolStripMenuItem>(main = m, "mitemExit").PerformClick())) },
                 new[] { login, Cashier.When<FormMain>(m => Cashier.Click(Cashier.Field<Control>(main = m, "btnMin"))),
                     Cashier.When<FormShow>(show => Cashier.Later(() => Cashier.Field<ToolStripMenuItem>(show, "mitemExit").PerformClick())) },
-                new[] { login, Cashier.When<FormMain>(m => Cashier.Later(() => new FormSet(main = m).ShowDialog())),
+                new[] { login, Cashier.When<FormMain>(m => Cashier.Later(() => Cashier.Click(Cashier.Field<Control>(main = m, "btnSet")))),
                     Cashier.When<FormSet>(set => Cashier.Later(() => Cashier.Click(Cashier.Field<Control>(set, "btnLogOut")))) }
             };
             Config.Setting.ShowMinForm = true;
