@@ -8,6 +8,12 @@ server=stubs/PayServer/bin/Debug/net48/PayServer.exe
 if [ ! -f "$exe" ] || [ ! -f "$server" ]; then
     dotnet build BankPay.sln || exit 1
 fi
+# receipts print to the default printer: the CUPS cups-pdf queue (PDFs land in ~/PDF); set it up as root
+if [ "$(id -u)" = 0 ] && command -v cupsd >/dev/null; then
+    pgrep -x cupsd >/dev/null || cupsd
+    for _ in $(seq 50); do lpstat -r | grep -q "is running" && break; sleep 0.2; done
+    lpstat -d 2>/dev/null | grep -q PDF || { lpadmin -p PDF -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -E; lpadmin -d PDF; }
+fi
 mono "$server" 8686 &
 pid=$!
 trap 'kill $pid 2>/dev/null' EXIT
