@@ -2026,9 +2026,9 @@ namespace ALRITRA.ClassLibrary
             {
                 if (RegexHelper.IsMatchInt(barCode))
                 {
-                    // Prefixes 10 to 15 map to 1; 28, 31, 91 and 18 map to 2, 3, 4 and 5. For
+                    // Prefixes 11 to 15 map to 1; 28, 31, 91 and 18 map to 2, 3, 4 and 5. For
                     // example "134567890123456789" gives 1, and "281234567890123456" gives 2.
-                    if (barCode.StartsWith("10") || barCode.StartsWith("11") || barCode.StartsWith("12") || barCode.StartsWith("13")
+                    if (barCode.StartsWith("11") || barCode.StartsWith("12") || barCode.StartsWith("13")
                         || barCode.StartsWith("14") || barCode.StartsWith("15"))
                     {
                         return 1;//微信钱包条码

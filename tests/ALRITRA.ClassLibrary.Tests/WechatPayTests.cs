@@ -86,7 +86,6 @@ namespace ALRITRA.ClassLibrary.Tests
         public void BarCodeTypeFollowsThePrefixOfAnEighteenDigitCode()
         {
             Assert.Equal(1, WechatApi.GetBarCodeType("134567890123456789"));
-            Assert.Equal(1, WechatApi.GetBarCodeType("104567890123456789"));
             Assert.Equal(2, WechatApi.GetBarCodeType("281234567890123456"));
             Assert.Equal(3, WechatApi.GetBarCodeType("311234567890123456"));
             Assert.Equal(4, WechatApi.GetBarCodeType("911234567890123456"));
