@@ -460,7 +460,7 @@ namespace SelveNo.Tools
                 try
                 {
                    
-                    path = path.IndexOf(":") > 0 ? path : Constants.IMGPATH + path;
+                    path = Path.IsPathRooted(path) ? path : Constants.IMGPATH + path;
                     if (!Directory.Exists(path)) //判断目录是否存在
                     {
                         Directory.CreateDirectory(path); //如果不存在就建立目录
@@ -517,7 +517,7 @@ namespace SelveNo.Tools
                 try
                 {
 
-                    path = path.IndexOf(":") > 0 ? path : Constants.IMGPATH + path;
+                    path = Path.IsPathRooted(path) ? path : Constants.IMGPATH + path;
                     if (!Directory.Exists(path)) //判断目录是否存在
                     {
                         Directory.CreateDirectory(path); //如果不存在就建立目录
@@ -577,7 +577,7 @@ namespace SelveNo.Tools
                 try
                 {
 
-                    path = path.IndexOf(":") > 0 ? path : Constants.IMGPATH + path;
+                    path = Path.IsPathRooted(path) ? path : Constants.IMGPATH + path;
                     if (!Directory.Exists(path)) //判断目录是否存在
                     {
                         Directory.CreateDirectory(path); //如果不存在就建立目录
@@ -642,7 +642,7 @@ namespace SelveNo.Tools
                 try
                 {
 
-                    path = path.IndexOf(":") > 0 ? path : Constants.IMGPATH + path;
+                    path = Path.IsPathRooted(path) ? path : Constants.IMGPATH + path;
                     if (!Directory.Exists(path)) //判断目录是否存在
                     {
                         Directory.CreateDirectory(path); //如果不存在就建立目录
@@ -707,7 +707,7 @@ namespace SelveNo.Tools
                 try
                 {
 
-                    path = path.IndexOf(":") > 0 ? path : Constants.IMGPATH + path;
+                    path = Path.IsPathRooted(path) ? path : Constants.IMGPATH + path;
                     if (!Directory.Exists(path)) //判断目录是否存在
                     {
                         Directory.CreateDirectory(path); //如果不存在就建立目录
@@ -748,8 +748,8 @@ namespace SelveNo.Tools
             bool res = false;
             double newWidth = w;
             double newHeight = h;
-            path = path.IndexOf(":") > 0 ? path : Constants.IMGPATH + path;
-            newpath = newpath.IndexOf(":") > 0 ? newpath : Constants.IMGPATH + newpath;
+            path = Path.IsPathRooted(path) ? path : Constants.IMGPATH + path;
+            newpath = Path.IsPathRooted(newpath) ? newpath : Constants.IMGPATH + newpath;
             try
             {
                 // 获取原图片
@@ -781,7 +781,7 @@ namespace SelveNo.Tools
                     {
                         ratios = toHeight / newHeight;
                         toHeight = newHeight;
-                        toWidth = newWidth / ratios;
+                        toWidth = toWidth / ratios;
                     }
                 }
                 else
@@ -805,7 +805,7 @@ namespace SelveNo.Tools
                     {
                         ratios = toWidth / newWidth;
                         toWidth = newWidth;
-                        toHeight = newHeight / ratios;
+                        toHeight = toHeight / ratios;
                     }
                 }
                 Bitmap b = new Bitmap(Convert.ToInt32(toWidth), Convert.ToInt32(toHeight), PixelFormat.Format32bppPArgb);
@@ -2442,7 +2442,7 @@ namespace SelveNo.Tools
         public static string ConvertStringToXml(string value)
         {
             StringBuilder strBuilder = new StringBuilder();
-            value = value.Replace(">", "&gt;").Replace("<", "&lt;").Replace("\"", "&quot;").Replace(",", "&apos;").Replace("&", "&amp;");
+            value = value.Replace("&", "&amp;").Replace(">", "&gt;").Replace("<", "&lt;").Replace("\"", "&quot;").Replace("'", "&apos;");
             string[] aNode = Regex.Split(value, "[#]+", RegexOptions.IgnoreCase);
             foreach (string node in aNode)
             {
@@ -2551,7 +2551,7 @@ namespace SelveNo.Tools
         /// </summary>
         public static string TransferXMLChar(string xml)
         {
-            return xml.Replace("&amp;", "&").Replace("&", "&amp;");
+            return Regex.Replace(xml, "&(?!(amp|lt|gt|quot|apos|#[0-9]+|#x[0-9a-fA-F]+);)", "&amp;");
         }
 
         /// <summary>

@@ -2644,9 +2644,7 @@ namespace ALRITRA.ClassLibrary
                         break;
                     case "MEMBER_CARD":
                         card_type_json = "member_card";
-                        // MEMBER_CARD reads from "member_card" but is recorded as GROUPON in
-                        // card_type.
-                        user.card_type = CardType.GROUPON;
+                        user.card_type = CardType.MEMBER_CARD;
                         break;
                     default:
                         break;

@@ -88,6 +88,7 @@ namespace ALRITRA.ClassLibrary.Tests
             WechatCardApi.SetMemberCardActivateUserForm(token, new JObject { ["card_id"] = card, ["required_form"] = new JObject
                 { ["common_field_id_list"] = new JArray("USER_FORM_INFO_FLAG_MOBILE") } }, ref errcode, ref errmsg);
             Assert.Equal("0", errcode);
+            Assert.Equal(CardType.MEMBER_CARD, WechatApi.GetCardDetailInfo(token, card).card_type);
             Assert.Equal(0, WechatApi.SendServiceWxcard(token, OpenId2, card, WechatApi.GetCardTicket(token), ref json, "M0001"));
             WechatCardApi.WXActivateMemberCard(token, new WechatMemberInfo { user_card_code = "M0001", card_id = card, membership_number = "M0001", init_bonus = 10, init_balance = 500 },
                 ref errcode, ref errmsg);

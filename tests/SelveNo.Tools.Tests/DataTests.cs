@@ -86,6 +86,9 @@ namespace SelveNo.Tools.Tests
             string xml = Utils.ConvertStringToXml("#颜色@红,蓝#尺寸@L");
             Assert.StartsWith("<?xml version=\"1.0\" encoding=\"utf-8\" ?><Attribute><Node name=\"颜色\">", xml);
             Assert.Equal("#颜色@红,蓝#尺寸@L", Utils.ConvertXmlToString(xml));
+            Hashtable parsed = Utils.ConvertXmlToHash(Utils.ConvertStringToXml("颜色@红,蓝#材质@不锈钢 <304> & \"A'B\""));
+            Assert.Equal("红,蓝", parsed["颜色"]);
+            Assert.Equal("不锈钢 <304> & \"A'B\"", parsed["材质"]);
 
             Hashtable hash = Utils.ConvertXmlToHash(Utils.ConvertHashTableToXml(new Hashtable { { "颜色", "红,蓝" }, { "尺寸", "L" } }));
             Assert.Equal(2, hash.Count);

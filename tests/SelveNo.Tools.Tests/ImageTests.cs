@@ -45,6 +45,14 @@ namespace SelveNo.Tools.Tests
                     Assert.True(IsRed(nar.GetPixel(150, 100)));
                 }
                 Assert.False(Utils.NarImage(dir + "none.png", dir + "none.jpg", 200, 200, ""));
+                // 300x200 (green left third) fitted into 400x100 keeps its shape: 150x100 in the middle; absolute paths are taken as given
+                Save(full + "wide.png", 300, 200, x => x < 100 ? Color.Lime : Color.Red);
+                Assert.True(Utils.NarImage(Path.GetFullPath(full + "wide.png"), Path.GetFullPath(full + "fit.jpg"), 400, 100, ""));
+                using (Bitmap fit = Load(full + "fit.jpg"))
+                {
+                    Assert.True(fit.GetPixel(120, 50).GetBrightness() > 0.95f && fit.GetPixel(280, 50).GetBrightness() > 0.95f);
+                    Assert.True(IsRed(fit.GetPixel(200, 50)));
+                }
 
                 Utils.CutForSquare(full + "src.png", full + "sq/square.jpg", 100, 90);
                 using (Bitmap sq = Load(full + "sq/square.jpg"))

@@ -16,7 +16,8 @@ namespace SelveNo.Tools.Tests
         [Fact]
         public void UploadsPostedFilesWithTypeChecks()
         {
-            string site = AspNetHost.CreateSite();
+            // an absolute folder is taken as given, not put under IMGPATH
+            string site = AspNetHost.CreateSite("<add key=\"IMGPATH\" value=\"img/\" />");
             File.WriteAllText(Path.Combine(site, "upload.aspx"),
                 "<%@ Page Language=\"C#\" %><form runat=\"server\"><input type=\"file\" id=\"f\" runat=\"server\" /></form><% if (IsPostBack) {" +
                 " string dir = Request.PhysicalApplicationPath + \"up/\", n = Request[\"n\"]; int kb = int.Parse(Request[\"kb\"]); %>" +
