@@ -2551,7 +2551,7 @@ namespace SelveNo.Tools
         /// </summary>
         public static string TransferXMLChar(string xml)
         {
-            return Regex.Replace(xml, "&(?!(amp|lt|gt|quot|apos|#[0-9]+|#x[0-9a-fA-F]+);)", "&amp;");
+            return Regex.Replace(xml, "&(?!(amp|lt|gt|quot|apos);)", "&amp;");
         }
 
         /// <summary>
