@@ -202,10 +202,9 @@ namespace SelveNo.Tools
                 strHTML.Append(DataCache.GetCache(code.ToString()));
             }
 
-            // All line breaks, tabs and every space are stripped, the cached text as well as
-            // freshly read text. Templates must not depend on spaces, even inside text or between
-            // attributes: for example, "<a href" becomes "<ahref".
-            return strHTML.ToString().Replace("\n", "").Replace("\t", "").Replace("\r", "").Replace("  ", "").Replace(" ", "");
+            // All line breaks, tabs and double spaces are stripped, the cached text as well as
+            // freshly read text. Single spaces are kept, so "<a href" stays as it is.
+            return strHTML.ToString().Replace("\n", "").Replace("\t", "").Replace("\r", "").Replace("  ", "");
         }
         /// <summary>
         /// 移除模板缓存

@@ -71,10 +71,10 @@ namespace SelveNo.Tools.Tests
             Assert.Equal("<p>中文</p>", File.ReadAllText(dir + "/c/u.html"));
 
             string template = dir + "/t.html";
-            File.WriteAllText(template, "<div>\r\n\t{title} </div>");
-            Assert.Equal("<div>{title}</div>", CreateHTML.GetTemplate(template, Encoding.UTF8));
+            File.WriteAllText(template, "<div class=\"t\">\r\n\t{title}</div>");
+            Assert.Equal("<div class=\"t\">{title}</div>", CreateHTML.GetTemplate(template, Encoding.UTF8));
             File.WriteAllText(template, "<b>{x}</b>");
-            Assert.Equal("<div>{title}</div>", CreateHTML.GetTemplate(template, Encoding.UTF8));
+            Assert.Equal("<div class=\"t\">{title}</div>", CreateHTML.GetTemplate(template, Encoding.UTF8));
             CreateHTML.RemoveTemplateCache(template);
             Assert.Equal("<b>{x}</b>", CreateHTML.GetTemplate(template, Encoding.UTF8));
             Directory.Delete(dir, true);
