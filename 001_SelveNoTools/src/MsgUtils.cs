@@ -34,7 +34,7 @@ namespace SelveNo.Tools
         /// </summary>
         public static void SaveErrorToUrl(string urlInfo, string msgInfo, string title)
         {
-            HttpContext.Current.Response.Redirect("SaveError.aspx?msgInfo=" + HttpUtility.UrlEncode(msgInfo) + "&urlInfo=" + HttpUtility.UrlEncode(urlInfo) + "&title=" + HttpContext.Current.Server.HtmlEncode(title), false);
+            HttpContext.Current.Response.Redirect("SaveError.aspx?msgInfo=" + HttpUtility.UrlEncode(msgInfo) + "&urlInfo=" + HttpUtility.UrlEncode(urlInfo) + "&title=" + HttpUtility.UrlEncode(title), false);
 
         }
         /// <summary>
@@ -42,7 +42,7 @@ namespace SelveNo.Tools
         /// </summary>
         public static void SaveSuccessToUrl(string urlInfo, string msgInfo, string title)
         {
-            HttpContext.Current.Response.Redirect("SaveSuccess.aspx?msgInfo=" + HttpUtility.UrlEncode(msgInfo) + "&urlInfo=" + HttpUtility.UrlEncode(urlInfo) + "&title=" + HttpContext.Current.Server.HtmlEncode(title), false);
+            HttpContext.Current.Response.Redirect("SaveSuccess.aspx?msgInfo=" + HttpUtility.UrlEncode(msgInfo) + "&urlInfo=" + HttpUtility.UrlEncode(urlInfo) + "&title=" + HttpUtility.UrlEncode(title), false);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace SelveNo.Tools
         /// </summary>
         public static void AlertMsg(string MsgStr)
         {
-            string js = "<Script language='javascript'>alert('系统提示信息：" + MsgStr.Replace("'", "") + "');</Script>";
+            string js = "<Script language='javascript'>alert('系统提示信息：" + HttpUtility.JavaScriptStringEncode(MsgStr.Replace("'", "")) + "');</Script>";
             HttpContext.Current.Response.Write(js);
 
         }
@@ -82,7 +82,7 @@ namespace SelveNo.Tools
         /// </summary>
         public static void AlertPageMsg(string MsgStr)
         {
-            MsgStr = MsgStr.Replace("'", "");
+            MsgStr = HttpUtility.JavaScriptStringEncode(MsgStr.Replace("'", ""));
             Page page = (Page)(HttpContext.Current.CurrentHandler);
             page.ClientScript.RegisterStartupScript(page.GetType(), "alert", string.Format("alert('{0}');", MsgStr), true);
         }
@@ -91,7 +91,7 @@ namespace SelveNo.Tools
         /// </summary>
         public static void AlertPageMsg(string MsgStr, string url)
         {
-            MsgStr = MsgStr.Replace("'", "");
+            MsgStr = HttpUtility.JavaScriptStringEncode(MsgStr.Replace("'", ""));
             Page page = (Page)(HttpContext.Current.CurrentHandler);
             page.ClientScript.RegisterStartupScript(page.GetType(), "alert", string.Format("alert('{0}');window.location='{1}';", MsgStr, url), true);
         }
@@ -114,7 +114,7 @@ namespace SelveNo.Tools
             Page page = (Page)(HttpContext.Current.CurrentHandler);
             if (!page.ClientScript.IsStartupScriptRegistered("dgscript_window_alert"))
             {
-                page.ClientScript.RegisterStartupScript(page.GetType(), "dgscript_window_alert", string.Format("<script language=\"javascript\">alert(\"{0}\");</script>", strAlertText));
+                page.ClientScript.RegisterStartupScript(page.GetType(), "dgscript_window_alert", string.Format("<script language=\"javascript\">alert(\"{0}\");</script>", HttpUtility.JavaScriptStringEncode(strAlertText)));
             }
 
         }
@@ -128,7 +128,7 @@ namespace SelveNo.Tools
             Page page = (Page)(HttpContext.Current.CurrentHandler);
             if (!page.ClientScript.IsStartupScriptRegistered("dgscript_window_alert_url"))
             {
-                page.ClientScript.RegisterStartupScript(page.GetType(), "dgscript_window_alert_url", "<script language=\"javascript\">alert(\"" + strAlertText + "\");window.location='" + url + "';</script>");
+                page.ClientScript.RegisterStartupScript(page.GetType(), "dgscript_window_alert_url", "<script language=\"javascript\">alert(\"" + HttpUtility.JavaScriptStringEncode(strAlertText) + "\");window.location='" + url + "';</script>");
             }
 
         }
@@ -141,7 +141,7 @@ namespace SelveNo.Tools
             Page page = (Page)(HttpContext.Current.CurrentHandler);
             if (!page.ClientScript.IsStartupScriptRegistered("dgscript_window_history_back"))
             {
-                page.ClientScript.RegisterStartupScript(page.GetType(), "dgscript_window_history_back", "<script Language=\"javascript\">alert(\"" + strAlertText + "\");window.history.back(-1);</script>");
+                page.ClientScript.RegisterStartupScript(page.GetType(), "dgscript_window_history_back", "<script Language=\"javascript\">alert(\"" + HttpUtility.JavaScriptStringEncode(strAlertText) + "\");window.history.back(-1);</script>");
             }
         }
         /// <summary>
@@ -153,7 +153,7 @@ namespace SelveNo.Tools
             Page page = (Page)(HttpContext.Current.CurrentHandler);
             if (!page.ClientScript.IsStartupScriptRegistered("dgscript_window_close"))
             {
-                page.ClientScript.RegisterStartupScript(page.GetType(), "dgscript_window_close", "<script Language=\"javascript\">alert(\"" + strAlertText + "\");window.close();</script>");
+                page.ClientScript.RegisterStartupScript(page.GetType(), "dgscript_window_close", "<script Language=\"javascript\">alert(\"" + HttpUtility.JavaScriptStringEncode(strAlertText) + "\");window.close();</script>");
             }
 
         }

@@ -2817,7 +2817,7 @@ namespace SelveNo.Tools
         public static void layerAlert(string msg, string url)
         {
             Page page = (Page)HttpContext.Current.CurrentHandler;
-            page.ClientScript.RegisterStartupScript(page.GetType(), "myscript", "<script>layerAlert(\"" + msg + "\",\"" + url + "\");</script>");
+            page.ClientScript.RegisterStartupScript(page.GetType(), "myscript", "<script>layerAlert(\"" + HttpUtility.JavaScriptStringEncode(msg) + "\",\"" + url + "\");</script>");
         }
 
 
@@ -2828,7 +2828,7 @@ namespace SelveNo.Tools
         public static void layerAlert(string msg)
         {
             Page page = (Page)HttpContext.Current.CurrentHandler;
-            page.ClientScript.RegisterStartupScript(page.GetType(), "myscript", "<script>layerMsg(\"" + msg + "\");</script>");
+            page.ClientScript.RegisterStartupScript(page.GetType(), "myscript", "<script>layerMsg(\"" + HttpUtility.JavaScriptStringEncode(msg) + "\");</script>");
         }
 
         /// <summary>
@@ -2838,7 +2838,7 @@ namespace SelveNo.Tools
         public static void layerMsg(string msg)
         {
             Page page = (Page)HttpContext.Current.CurrentHandler;
-            page.ClientScript.RegisterStartupScript(page.GetType(), "myscript", "<script>layerMsg(\"" + msg + "\");</script>");
+            page.ClientScript.RegisterStartupScript(page.GetType(), "myscript", "<script>layerMsg(\"" + HttpUtility.JavaScriptStringEncode(msg) + "\");</script>");
         }
 
 
@@ -2850,7 +2850,7 @@ namespace SelveNo.Tools
         public static void layerMsg(string msg, string url)
         {
             Page page = (Page)HttpContext.Current.CurrentHandler;
-            page.ClientScript.RegisterStartupScript(page.GetType(), "myscript", "<script>layerMsg(\"" + msg + "\"); setTimeout(function () {location.href = \"" + url + "\";}, 2000);</script>");
+            page.ClientScript.RegisterStartupScript(page.GetType(), "myscript", "<script>layerMsg(\"" + HttpUtility.JavaScriptStringEncode(msg) + "\"); setTimeout(function () {location.href = \"" + url + "\";}, 2000);</script>");
         }
     }
 

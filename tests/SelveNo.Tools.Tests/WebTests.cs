@@ -52,6 +52,7 @@ namespace SelveNo.Tools.Tests
                 " case \"msg\": MsgUtils.AlertMsg(\"保存'成功\"); MsgUtils.AlertPageMsg(\"已'保存\", \"/list.aspx\"); MsgUtils.PageLocation(\"/next.aspx\");" +
                 "  MsgUtils.AlertWindow(\"提示\"); MsgUtils.AlertWindow(\"提示\", \"/u.aspx\"); MsgUtils.AlertWindow_historyBack(\"返回\"); MsgUtils.AlertWindow_windowClose(\"关闭\"); break;" +
                 " case \"alert\": MsgUtils.AlertPageMsg(\"只有提示\"); break;" +
+                " case \"quote\": MsgUtils.AlertWindow(Request[\"t\"]); break;" +
                 " case \"layerAlertUrl\": Utils.layerAlert(\"好\", \"/x.aspx\"); break;" +
                 " case \"layerAlert\": Utils.layerAlert(\"好\"); break;" +
                 " case \"layerMsg\": Utils.layerMsg(\"好\"); break;" +
@@ -70,6 +71,7 @@ namespace SelveNo.Tools.Tests
             Assert.Contains("alert(\"返回\");window.history.back(-1);</script>", msg);
             Assert.Contains("alert(\"关闭\");window.close();</script>", msg);
             Assert.Contains("alert('只有提示');", host.Get("msg.aspx", "m=alert"));
+            Assert.Contains("alert(\"第1行\\n\\\"引号\\\"\");</script>", host.Get("msg.aspx", "m=quote&t=" + HttpUtility.UrlEncode("第1行\n\"引号\"")));
             Assert.Contains("<script>layerAlert(\"好\",\"/x.aspx\");</script>", host.Get("msg.aspx", "m=layerAlertUrl"));
             Assert.Contains("<script>layerMsg(\"好\");</script>", host.Get("msg.aspx", "m=layerAlert"));
             Assert.Contains("<script>layerMsg(\"好\");</script>", host.Get("msg.aspx", "m=layerMsg"));
