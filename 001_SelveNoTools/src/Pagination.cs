@@ -40,11 +40,11 @@ namespace SelveNo.Tools
                 end = pageCount;
             }
 
-            // Near the end the window start is moved left by the number of pages remaining after
-            // idx. Example: 30 pages, idx 27 gives begin 23 - 3 = 20, end 30.
+            // Near the end the window start is moved left by the number of pages missing after
+            // idx. Example: 30 pages, idx 27 gives begin 23 - (5 - 3) = 21, end 30.
             if (pageCount - idx < 5)
             {
-                begin = begin - ((pageCount - idx));
+                begin = begin - (5 - (pageCount - idx));
                 if (begin < 1)
                 {
                     begin = 1;
@@ -125,7 +125,7 @@ namespace SelveNo.Tools
 
             if (pageCount - idx < 5)
             {
-                begin = begin - ((pageCount - idx));
+                begin = begin - (5 - (pageCount - idx));
                 if (begin < 1)
                 {
                     begin = 1;
@@ -204,7 +204,7 @@ namespace SelveNo.Tools
 
             if (pageCount - idx < 5)
             {
-                begin = begin - ((pageCount - idx));
+                begin = begin - (5 - (pageCount - idx));
                 if (begin < 1)
                 {
                     begin = 1;
@@ -278,7 +278,7 @@ namespace SelveNo.Tools
 
             if (pageCount - idx < 5)
             {
-                begin = begin - ((pageCount - idx));
+                begin = begin - (5 - (pageCount - idx));
                 if (begin < 1) begin = 1;
             }
             // The P query parameter is appended with "?" only for a bare .aspx path; any other url
@@ -306,9 +306,9 @@ namespace SelveNo.Tools
                 }
 
             }
-            // The li element is closed only when a Next link is written, so on the last page it
-            // stays unclosed.
-            if (idx < pageCount) html += string.Format("<a href=\"{0}{1}\">Next&gt;&gt</a> </li>", url, idx + 1);
+            // The li element is closed after the Next link, whether or not one is written.
+            if (idx < pageCount) html += string.Format("<a href=\"{0}{1}\">Next&gt;&gt</a> ", url, idx + 1);
+            html += "</li>";
 
             html += "</div>";
             return html;

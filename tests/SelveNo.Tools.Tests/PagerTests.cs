@@ -46,6 +46,7 @@ namespace SelveNo.Tools.Tests
             string sell = Pagination.getSellPageHTML(300, 10, 15, "/l?p={0}");
             Assert.Equal("11,12,13,14,15,16,17,18,19,20,21", Numbers(sell));
             Assert.Contains("<a class=\"page_active\">15</a>", sell);
+            Assert.Equal("21,22,23,24,25,26,27,28,29,30", Numbers(Pagination.getSellPageHTML(300, 10, 30, "/l?p={0}")));
             Assert.Equal("1,2,3,4,5", Numbers(Pagination.getSellPageHTML_New(50, 10, 3, "/l?p={0}")));
             string ajax = Pagination.getSellPageHTML_New_Ajax(300, 10, 2, "go({0})");
             Assert.Contains("<span onclick=\"go(1)\">&lt;&lt;上一页</span>", ajax);
@@ -53,6 +54,7 @@ namespace SelveNo.Tools.Tests
             string pagination = Pagination.getPagination(95, 10, 1, "list.aspx");
             Assert.Contains("Total:95 Page 1 of 10", pagination);
             Assert.Contains("<a href=\"list.aspx?P=2\">Next&gt;&gt</a>", pagination);
+            Assert.EndsWith("</li></div>", Pagination.getPagination(95, 10, 10, "list.aspx"));
             Assert.Contains("<a href=\"list.aspx?k=1&amp;P=1\">", Pagination.getPagination(95, 10, 2, "list.aspx?k=1"));
         }
     }
