@@ -54,7 +54,7 @@ namespace SelveNo.Tools
         /// <returns></returns>
         public static string MD5Encrypt(string strSource, int length)
         {
-            byte[] bytSource = Encoding.ASCII.GetBytes(strSource);
+            byte[] bytSource = Encoding.UTF8.GetBytes(strSource);
             byte[] bytResult = ((HashAlgorithm)CryptoConfig.CreateFromName("MD5")).ComputeHash(bytSource);
 
             StringBuilder sb = new StringBuilder();
@@ -91,7 +91,7 @@ namespace SelveNo.Tools
         {
 
             string base64Str = Convert.ToBase64String(System.Text.Encoding.GetEncoding("UTF-8").GetBytes(str));
-            return base64Str.Insert(3, getDisturbCode());
+            return base64Str.Length < 3 ? base64Str : base64Str.Insert(3, getDisturbCode());
 
         }
 
@@ -119,7 +119,7 @@ namespace SelveNo.Tools
         /// <returns></returns>
         public static string DecodeBase64String(string str)
         {
-            str = str.Substring(0, 3) + str.Substring(6);
+            str = str.Length < 3 ? str : str.Substring(0, 3) + str.Substring(6);
             byte[] outStr = Convert.FromBase64String(str);
             return System.Text.Encoding.GetEncoding("UTF-8").GetString(outStr);
         }

@@ -18,6 +18,8 @@ namespace SelveNo.Tools.Tests
             Assert.Equal("3cd24fb0d6963f7d", Utils.Md5("abc", 16));
             Assert.Equal("7BE2D2D20C106EEE0836C9BC2B939890A78E8FB3", Sha1.SHA1_code("中文"));
             Assert.Equal("A9993E364706816ABA3E25717850C26C9CD0D89D", Sha1.sharch("abc"));
+            Assert.Equal(Utils.Md5("中文"), Security.MD5Encrypt("中文", 32));
+            Assert.Equal(Sha1.SHA1_code("中文"), Sha1.sharch("中文"));
         }
 
         [Fact]
@@ -31,6 +33,7 @@ namespace SelveNo.Tools.Tests
             string b64 = Security.Encode2Base64String("中文abc");
             Assert.Equal(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("中文abc")).Length + 3, b64.Length);
             Assert.Equal("中文abc", Security.DecodeBase64String(b64));
+            Assert.Equal("", Security.DecodeBase64String(Security.Encode2Base64String("")));
         }
 
         [Fact]
