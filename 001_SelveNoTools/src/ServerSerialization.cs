@@ -155,7 +155,7 @@ namespace SelveNo.Tools
             catch (Exception e)
             {
                 Log.Error("反序列化失败" + e.Message);
-                return new object();
+                throw;
             }
             finally
             {

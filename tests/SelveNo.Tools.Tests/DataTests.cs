@@ -44,7 +44,7 @@ namespace SelveNo.Tools.Tests
             MemoryStream unzipped = new MemoryStream();
             new GZipStream(new MemoryStream(ServerSerialization.Compress(raw)), CompressionMode.Decompress).CopyTo(unzipped);
             Assert.Equal(raw, unzipped.ToArray());
-            Assert.Equal(typeof(object), ServerSerialization.Deserialize(new byte[] { 1, 2, 3 }).GetType());
+            Assert.ThrowsAny<Exception>(() => ServerSerialization.Deserialize(new byte[] { 1, 2, 3 }));
             Assert.Empty(ServerSerialization.GetZipSerialization(null));
 
             Hashtable h = new Hashtable { { "a", 1 } };
