@@ -28,7 +28,7 @@ namespace SelveNo.Tools
         {
             SHA1 sharch = new SHA1CryptoServiceProvider();
             //将字符串编码送入数组
-            ASCIIEncoding enc = new ASCIIEncoding();
+            UTF8Encoding enc = new UTF8Encoding();
             //将数组转换成比特数据
             byte[] dataToHash = enc.GetBytes(text);
             //计算经过编码后的比特数据
