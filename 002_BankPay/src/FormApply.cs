@@ -58,10 +58,12 @@ namespace BankPay
 
             // The region is computed from the size at call time; if the control is resized later
             // it is not recomputed.
-            System.Drawing.Drawing2D.GraphicsPath kGraphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
-            Point[] pts = new Point[] { pt1, pt2, pt3, pt4, pt5, pt6, pt7, pt8 };
-            kGraphicsPath.AddPolygon(pts);
-            control.Region = new System.Drawing.Region(kGraphicsPath);//设置窗体显示区域
+            using (System.Drawing.Drawing2D.GraphicsPath kGraphicsPath = new System.Drawing.Drawing2D.GraphicsPath())
+            {
+                Point[] pts = new Point[] { pt1, pt2, pt3, pt4, pt5, pt6, pt7, pt8 };
+                kGraphicsPath.AddPolygon(pts);
+                control.Region = new System.Drawing.Region(kGraphicsPath);//设置窗体显示区域
+            }
         }
         
     

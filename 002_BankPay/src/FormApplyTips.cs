@@ -61,6 +61,7 @@ namespace BankPay
             GraphicsPath path = new GraphicsPath();
             path.AddPolygon(pt);
             control.Region = new Region(path);
+            path.Dispose();
         }
 
         protected override void Dispose(bool disposing)

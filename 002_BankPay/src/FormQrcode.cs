@@ -176,6 +176,7 @@ namespace BankPay
             myGraphicsPath.AddPolygon(ptPoints);
 
             control.Region = new Region(myGraphicsPath);
+            myGraphicsPath.Dispose();
         }
 
         private void panMain_Paint(object sender, PaintEventArgs e)

@@ -135,6 +135,7 @@ namespace BankPay
             Point[] pts = new Point[] { p1, p2, p3, p5, p6, p7, p8, p0 };
             path.AddPolygon(pts);
             control.Region = new Region(path);
+            path.Dispose();
         }
 
         private void wpImageButton1_Click(object sender, EventArgs e)

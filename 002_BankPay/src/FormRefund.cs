@@ -284,6 +284,7 @@ namespace BankPay
             Point[] ptxx = { pt00, pt10, rd90a, rd90, rd0a, pt01, rd180a, pt00d };
             graphics.AddPolygon(ptxx);
             control.Region = new Region(graphics);
+            graphics.Dispose();
 
         }
 

@@ -166,6 +166,7 @@ namespace BankPay
                             point5,point6,point7,point8};
             path1.AddPolygon(points);
             control.Region = new Region(path1);
+            path1.Dispose();
         }
 
         private void wpImageButton1_Click(object sender, EventArgs e)

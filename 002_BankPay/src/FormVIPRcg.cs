@@ -179,6 +179,7 @@ namespace BankPay
             Point[] ps = { bottomlineLeftTop, bottomlineRightTop, bottomlineRightBottom, bottomlineRightBottomArc, bottomlineRightUp, bottomlineLeftUp, bottomlineLeftBottom, bottomlineLeftTopBack };
             path.AddPolygon(ps);
             control.Region = new System.Drawing.Region(path);
+            path.Dispose();
         }
 
         private void wpImageButton1_Click(object sender, EventArgs e)

@@ -188,6 +188,7 @@ namespace BankPay
             Point[] ptArr = { pt_Left, pt_Right, pt_Right_Top, pt_Right_Bottom, pt_Right_Corner, pt_Left_Corner, pt_Left_Bottom, pt_Left_Top };
             graphicsPath.AddPolygon(ptArr);
             control.Region = new System.Drawing.Region(graphicsPath);
+            graphicsPath.Dispose();
         }
 
         private void wpImageButton1_Click(object sender, EventArgs e)

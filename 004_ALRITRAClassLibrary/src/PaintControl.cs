@@ -23,6 +23,7 @@ namespace ALRITRA.ClassLibrary
             System.Drawing.Drawing2D.GraphicsPath kGraphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
             kGraphicsPath.AddPolygon(pts);
             control.Region = new System.Drawing.Region(kGraphicsPath);//设置窗体显示区域
+            kGraphicsPath.Dispose();
         }
 
         /// <summary>
