@@ -154,7 +154,7 @@ namespace BankPay
             this.btnClose.BackColor = Color.Transparent;
             this.btnClose.Image = (Image)resources.GetObject("btnClose.Image");
             this.btnClose.LeaveColor = Color.Transparent;
-            this.btnClose.Location = new Point(0x16d, 0);
+            this.btnClose.Location = new Point(0x12f, 0);
             this.btnClose.MoveColor = Color.FromArgb(6, 150, 0xf6);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new Size(0x23, 30);

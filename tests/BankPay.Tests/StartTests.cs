@@ -148,7 +148,9 @@ namespace BankPay.Tests
                 Cashier.When<FormApplyTips>(tips =>
                 {
                     Assert.Equal("注册提交成功！", tips.labText.Text);
-                    tips.Dispose();
+                    Control close = Cashier.Field<Control>(tips, "btnClose");
+                    Assert.True(close.Right <= tips.Width);
+                    Cashier.Click(close);
                 }),
                 Cashier.When<FormLogin>(login => login.DialogResult = DialogResult.Cancel));
         }
