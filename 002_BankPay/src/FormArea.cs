@@ -15,15 +15,17 @@ namespace BankPay
 
         public FormArea(Rectangle p_rect = new Rectangle())
         {
+            this.Area = p_rect;
             try
             {
                 this.InitializeComponent();
                 this.SetStyle(ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
                 Bitmap myImage = new Bitmap(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
-                Graphics g = Graphics.FromImage(myImage);
-                g.CopyFromScreen(0, 0, 0, 0, new Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height));
+                using (Graphics g = Graphics.FromImage(myImage))
+                {
+                    g.CopyFromScreen(0, 0, 0, 0, new Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height));
+                }
                 base.BackgroundImage = myImage;
-                this.Area = p_rect;
             }
             catch (Exception ex)
             {
@@ -99,7 +101,7 @@ namespace BankPay
             Graphics g = e.Graphics;
             if (this.Area.Width > 0)
             {
-                g.DrawRectangle(new Pen(Brushes.Red), this.Area);
+                g.DrawRectangle(Pens.Red, this.Area);
             }
             if (this.draw)
             {
@@ -115,7 +117,7 @@ namespace BankPay
                 {
                     tempy = Control.MousePosition.Y;
                 }
-                g.DrawRectangle(new Pen(Brushes.Red), tempx, tempy, width, height);
+                g.DrawRectangle(Pens.Red, tempx, tempy, width, height);
             }
         }
 
@@ -124,6 +126,10 @@ namespace BankPay
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing && (base.BackgroundImage != null))
+            {
+                base.BackgroundImage.Dispose();
             }
             base.Dispose(disposing);
         }
