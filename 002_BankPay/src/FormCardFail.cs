@@ -135,6 +135,7 @@ namespace BankPay
             Point[] ptsList = { pLT1, pLT2, pLT3, pLT4, pLT5, pLT6, pLT7, pLT8 };
             pGP.AddPolygon(ptsList);
             control.Region = new System.Drawing.Region(pGP);
+            pGP.Dispose();
         }
 
         private void btnReturn_Click(object sender, EventArgs e)
