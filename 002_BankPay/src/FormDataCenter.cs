@@ -139,11 +139,11 @@ namespace BankPay
                 // message, while BindData2 accepts them because it tests dtBegin > dtEnd.
                 if (dtBegin < dtEnd)
                 {
-                    // The range check compares only Month, so a start and end in the same month of
-                    // different years pass. A cross-month range is accepted only when today is the
-                    // 1st or 2nd of the month, so a range ending on the new day can still reach
-                    // back into the previous month.
-                    if ((dtBegin.Month != dtEnd.Month && (DateTime.Now.Day == 1 || DateTime.Now.Day == 2)) || (dtBegin.Month == dtEnd.Month))
+                    // A start and end with the same month number must also share the year. A
+                    // cross-month range is accepted only when today is the 1st or 2nd of the
+                    // month, so a range ending on the new day can still reach back into the
+                    // previous month.
+                    if ((dtBegin.Month != dtEnd.Month && (DateTime.Now.Day == 1 || DateTime.Now.Day == 2)) || (dtBegin.Year == dtEnd.Year && dtBegin.Month == dtEnd.Month))
                     {
                         string starttime = dtp1From.Text;
                         string endtime = dtp1To.Text;
@@ -275,8 +275,7 @@ namespace BankPay
                         else
                         {
                             // On the empty path pageCount1 becomes 0 but the Next and Previous
-                            // buttons keep their last state. End then sets pageIndex1 to 0, which
-                            // is sent as the page number.
+                            // buttons keep their last state. End then falls back to page 1.
                             dgv1Data.DataSource = null;
                             lbl1DataRecords.Text = "0";
                             lbl1DataPageSize.Text = "0";
@@ -399,7 +398,7 @@ namespace BankPay
         private void btn1PageEnd_Click(object sender, EventArgs e)
         {
             // Jumps to the last page computed by the most recent successful load.
-            pageIndex1 = pageCount1;
+            pageIndex1 = Math.Max(pageCount1, 1);
             BindData1();
         }
         #endregion
@@ -509,7 +508,7 @@ namespace BankPay
                         MessageBox.Show("查询开始时间不能大于结束时间！请重新输入！");
                         return;
                     }
-                    else if (dtBegin.Month != dtEnd.Month)
+                    else if (dtBegin.Year != dtEnd.Year || dtBegin.Month != dtEnd.Month)
                     {
                         MessageBox.Show("不支持跨月查询，请选择同一个月份查询！");
                         return;
