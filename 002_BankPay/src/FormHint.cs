@@ -179,11 +179,13 @@ namespace BankPay
             Point p6 = new Point(0, height - radian);
             Point p7 = new Point(0, 0);
 
-            GraphicsPath path = new GraphicsPath();
-            Point[] pathArray = new Point[] { p1, p2, p2p3, p3, p4, p5, p6, p7 };
-            path.AddPolygon(pathArray);
+            using (GraphicsPath path = new GraphicsPath())
+            {
+                Point[] pathArray = new Point[] { p1, p2, p2p3, p3, p4, p5, p6, p7 };
+                path.AddPolygon(pathArray);
 
-            control.Region = new Region(path);
+                control.Region = new Region(path);
+            }
         }
         #endregion
 
