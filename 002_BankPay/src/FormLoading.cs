@@ -57,6 +57,12 @@ namespace BankPay
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && img != null)
+            {
+                ImageAnimator.StopAnimate(img, new EventHandler(this.OnImageAnimate));
+                img.Dispose();
+                img = null;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
