@@ -223,9 +223,9 @@ namespace BankPay
                         decimal refundFee = TypeParse.ToDecimal(txtRefundAmount.Text, 2, 0);
                         decimal surpRefundFee = TypeParse.ToDecimal(lblSurpRefundFee.Text.TrimEnd('元'), 2, 0);
 
-                        // Unlike the live check in TextChanged, this decimal comparison has no
-                        // lower bound. A parsed value of 0 still passes through to the subscriber.
-                        if (refundFee <= surpRefundFee)
+                        // Like the live check in TextChanged, this decimal comparison requires an
+                        // amount above zero and within the remaining refundable amount.
+                        if (refundFee <= surpRefundFee && refundFee > 0)
                         {
                             // The request is handed to whoever subscribed to this event, along
                             // with the type and orderId set on this form before it was shown.

@@ -165,7 +165,7 @@ namespace BankPay.Tests
                 Call(main, "dgvAliPayData_CellContentClick", alipay, new DataGridViewCellEventArgs(ColumnOf(alipay, "退款"), 0));
             Assert.Equal(0, modal.Pending);
             Assert.Equal("该订单最多还能退款6.00元", modal.Hints[0]);
-            Assert.Contains("最多还能退款6.00元", modal.Hints[1]);
+            Assert.Equal("该订单最多还能退款6.00元", modal.Hints[1]);
             Assert.Equal("部分退款", Cell(alipay, 0, "state"));
             main.Dispose();
         }
