@@ -40,8 +40,8 @@ namespace BankPay
         /// <summary>
         /// Takes the main window so this form can read its account fields, hide it while an area is
         /// picked, and ask it to exit. The Run key is opened writable (created if missing) under HKLM; without enough
-        /// rights it throws, the error is only logged, and key stays null, which turns off the
-        /// start-with-Windows read and write.
+        /// rights it throws, the error is only logged, and key stays null: the start-with-Windows box
+        /// then reads unchecked, and saving it checked shows a message.
         /// </summary>
         public FormSet(FormMain form)
         {
@@ -465,9 +465,13 @@ namespace BankPay
                 }
                 if (chk2Run.Checked)
                 {
-                    // The registry value is the executable path, written only if it is missing and
-                    // the key opened.
-                    if (!IsExsitValue() && key != null)
+                    // The registry value is the executable path, written only if it is missing.
+                    if (key == null)
+                    {
+                        MessageBox.Show("无法设置开机自动启动，请以管理员身份运行");
+                        return;
+                    }
+                    if (!IsExsitValue())
                         key.SetValue(Application.ProductName, Application.ExecutablePath);   //Application.ExecutablePath得到exe文件的路径
                 }
                 else
@@ -501,6 +505,7 @@ namespace BankPay
             catch (Exception ex)
             {
                 Log.Info(ex, "btnSave_Click");
+                MessageBox.Show("保存设置失败：" + ex.Message);
             }
         }
 

@@ -580,7 +580,12 @@ namespace BankPay
                 }
                 if (chkRun.Checked)
                 {
-                    if (!IsExsitValue() && key != null)
+                    if (key == null)
+                    {
+                        MessageBox.Show("无法设置开机自动启动，请以管理员身份运行");
+                        return;
+                    }
+                    if (!IsExsitValue())
                     {
                         key.SetValue(Application.ProductName, Application.ExecutablePath);
                     }
@@ -606,6 +611,7 @@ namespace BankPay
             catch (Exception ex)
             {
                 SelveNo.Tools.Log.Info(ex, "btnSave_Click");
+                MessageBox.Show("保存设置失败：" + ex.Message);
             }
         }
 
@@ -1047,12 +1053,16 @@ namespace BankPay
 
         private void lab_wx_index_Click(object sender, EventArgs e)
         {
-            BindHisAccount(1);
+            wx_pageNumber = 1;
+            BindHisAccount(wx_pageNumber);
         }
 
         private void lab_wx_last_Click(object sender, EventArgs e)
         {
-            wx_pageNumber--;
+            if (wx_pageNumber > 1)
+            {
+                wx_pageNumber--;
+            }
             BindHisAccount(wx_pageNumber);
         }
 
