@@ -225,10 +225,10 @@ namespace BankPay
                         frmHint.ShowTip(this, "积分充值失败", "积分充值提示", 2, 0);
                         return;
                     }
-                    // Control falls out of this block into the next test; since formType is 1 and
-                    // not 2, it then goes into the amount branch, where the empty hidden amount
-                    // box only gets focus.
+                    // Zero or unparsable points keep focus in the points box and send nothing.
                     frmHint.ShowTip(this, "请输入正确积分", "积分充值提示", 2, 0);
+                    this.txtRcgPoint.Select();
+                    return;
                 }
             }
             if (formType == 2)
