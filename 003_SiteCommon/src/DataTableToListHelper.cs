@@ -60,7 +60,7 @@ namespace SiteCommon
                         }
                         else if (pi.PropertyType == typeof(DateTime?) || pi.PropertyType == typeof(DateTime))
                         {
-                            pi.SetValue(t, DateTime.Parse(value.ToString()), null);
+                            pi.SetValue(t, value is DateTime ? (DateTime)value : DateTime.Parse(value.ToString()), null);
                         }
                         else if (pi.PropertyType == typeof(float))
                         {

@@ -71,6 +71,12 @@ namespace SiteCommon.Tests
             Assert.Equal(3.5, rows[0].Price);
             Assert.Null(rows[0].Stock);
             Assert.Equal(0, rows[0].Unmapped);
+
+            DataTable typed = new DataTable();
+            typed.Columns.Add("Created", typeof(DateTime));
+            DateTime stamp = new DateTime(2024, 1, 2, 3, 4, 5, 678);
+            typed.Rows.Add(stamp);
+            Assert.Equal(stamp, DataTableToListHelper.ConvertToList<Row>(typed)[0].Created);
         }
 
         [Fact]
