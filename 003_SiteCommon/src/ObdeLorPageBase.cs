@@ -59,10 +59,10 @@ namespace SiteCommon
             }
             LoginUserID = int.Parse(Session[_SiteLoginUserName].ToString());
             // These keys are assumed present whenever the login ID is. A null entry throws
-            // NullReferenceException on ToString.
+            // NullReferenceException on ToString, except Contact, which becomes empty.
             SiteID = int.Parse(Session[_siteIDSessionName].ToString());
             UserID = int.Parse(Session[_useridSessionName].ToString());
-            Contact = Session[_ContactSessionName].ToString();
+            Contact = Convert.ToString(Session[_ContactSessionName]);
             LoginLastTime = DateTime.Parse(Session[_LoginLastTimeSessionName].ToString());
             
             // The base OnLoad runs only after the fields are filled, so page Load handlers can

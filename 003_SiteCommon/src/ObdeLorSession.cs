@@ -38,8 +38,8 @@ namespace SiteCommon
             HttpContext.Current.Session[_SiteLoginUserName] = loginUserID.ToString();
             HttpContext.Current.Session[_siteIDSessionName] = siteID.ToString();
             HttpContext.Current.Session[_useridSessionName] = userID.ToString();
-            // Stored as given. A null contact leaves the key empty, and ObdeLorPageBase then fails
-            // when it calls ToString on it.
+            // Stored as given. A null contact leaves the key empty, and ObdeLorPageBase then reads
+            // it as an empty string.
             HttpContext.Current.Session[_ContactSessionName] = contact ;
             // Stored with the current culture's DateTime.ToString. The page base parses it back
             // with DateTime.Parse, so both must run under the same culture.

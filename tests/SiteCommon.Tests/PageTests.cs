@@ -33,12 +33,15 @@ namespace SiteCommon.Tests
                 "client.aspx", "<%@ Page Language=\"C#\" Inherits=\"SiteCommon.ClientPageBase\" %>client=<%= GetClient_Session() %>",
                 "obdelor.aspx", "<%@ Page Language=\"C#\" Inherits=\"SiteCommon.ObdeLorPageBase\" %><%= LoginUserID %>,<%= SiteID %>,<%= UserID %>,<%= Contact %>,<%= LoginLastTime.Day %>",
                 "login.aspx", "<%@ Page Language=\"C#\" %><% new SiteCommon.ClientPageBase().SetClient_Session(5); SiteCommon.ObdeLorSession.SetSession(3, 4, 6, \"Li\", new DateTime(2024, 1, 2)); %>ok",
+                "nocontact.aspx", "<%@ Page Language=\"C#\" %><% SiteCommon.ObdeLorSession.SetSession(3, 4, 6, null, new DateTime(2024, 1, 2)); %>ok",
                 "logout.aspx", "<%@ Page Language=\"C#\" %><% SiteCommon.ObdeLorSession.RemoveSession(); %>ok");
             Assert.Contains("window.top.location.href='/show/Estate/Login.aspx'", host.Get("client.aspx"));
             Assert.Contains("window.top.location.href='/obdelor/login.aspx'", host.Get("obdelor.aspx"));
             Assert.Equal("ok", host.Get("login.aspx"));
             Assert.Equal("client=5", host.Get("client.aspx"));
             Assert.Equal("3,4,6,Li,2", host.Get("obdelor.aspx"));
+            Assert.Equal("ok", host.Get("nocontact.aspx"));
+            Assert.Equal("3,4,6,,2", host.Get("obdelor.aspx"));
             Assert.Equal("ok", host.Get("logout.aspx"));
             Assert.Contains("/obdelor/login.aspx", host.Get("obdelor.aspx"));
         }
