@@ -80,6 +80,7 @@ namespace ALRITRA.ClassLibrary
                         foreach (var sql in sqlStrings)
                         {
                             this.PrepareCommand(conn, cmd, sql);
+                            cmd.Transaction = trans;
                             result += cmd.ExecuteNonQuery();
                         }
                         trans.Commit();
@@ -111,6 +112,7 @@ namespace ALRITRA.ClassLibrary
                         foreach (var sql in sqlStringList)
                         {
                             this.PrepareCommand(conn, cmd, sql.Key, sql.Value);
+                            cmd.Transaction = trans;
                             result += cmd.ExecuteNonQuery();
                             cmd.Parameters.Clear();
                         }
@@ -217,8 +219,17 @@ namespace ALRITRA.ClassLibrary
         {
             OleDbConnection conn = new OleDbConnection(this.m_connectionString);
             OleDbCommand cmd = new OleDbCommand();
-            this.PrepareCommand(conn, cmd, cmdText);
-            OleDbDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            OleDbDataReader dr;
+            try
+            {
+                this.PrepareCommand(conn, cmd, cmdText);
+                dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            }
+            catch
+            {
+                conn.Close();
+                throw;
+            }
             return dr;
         }
 
@@ -226,8 +237,17 @@ namespace ALRITRA.ClassLibrary
         {
             OleDbConnection conn = new OleDbConnection(this.m_connectionString);
             OleDbCommand cmd = new OleDbCommand();
-            this.PrepareCommand(conn, cmd, cmdText, cmdParms);
-            OleDbDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            OleDbDataReader dr;
+            try
+            {
+                this.PrepareCommand(conn, cmd, cmdText, cmdParms);
+                dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            }
+            catch
+            {
+                conn.Close();
+                throw;
+            }
             return dr;
         }
 
