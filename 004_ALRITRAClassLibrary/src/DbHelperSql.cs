@@ -81,6 +81,7 @@ namespace ALRITRA.ClassLibrary
                         foreach (var sql in sqlStrings)
                         {
                             this.PrepareCommand(conn, cmd, CommandType.Text, sql);
+                            cmd.Transaction = trans;
                             result += cmd.ExecuteNonQuery();
                         }
                         trans.Commit();
@@ -112,6 +113,7 @@ namespace ALRITRA.ClassLibrary
                         foreach (var sql in sqlStringList)
                         {
                             this.PrepareCommand(conn, cmd, CommandType.Text, sql.Key, sql.Value);
+                            cmd.Transaction = trans;
                             result += cmd.ExecuteNonQuery();
                             cmd.Parameters.Clear();
                         }
@@ -184,18 +186,34 @@ namespace ALRITRA.ClassLibrary
         {
             SqlConnection conn = new SqlConnection(this.m_connectionString);
             SqlCommand cmd = new SqlCommand();
-            this.PrepareCommand(conn, cmd, cmdType, cmdText);
-            SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-            return dr;
+            try
+            {
+                this.PrepareCommand(conn, cmd, cmdType, cmdText);
+                SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                return dr;
+            }
+            catch
+            {
+                conn.Dispose();
+                throw;
+            }
         }
 
         public SqlDataReader ExecuteReader(string cmdText, CommandType cmdType = CommandType.Text, params SqlParameter[] cmdParms)
         {
             SqlConnection conn = new SqlConnection(this.m_connectionString);
             SqlCommand cmd = new SqlCommand();
-            this.PrepareCommand(conn, cmd, cmdType, cmdText, cmdParms);
-            SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-            return dr;
+            try
+            {
+                this.PrepareCommand(conn, cmd, cmdType, cmdText, cmdParms);
+                SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                return dr;
+            }
+            catch
+            {
+                conn.Dispose();
+                throw;
+            }
         }
 
         public int TableRowsCount(string tableName, string condition = null)
@@ -250,7 +268,7 @@ namespace ALRITRA.ClassLibrary
             string cmdText = string.Format("select top {0} * from (select row_number() over(order by {2}) as rownumber,* from {1})A where rownumber>{3}", count, tableName, sort, rowCount);
             if (!string.IsNullOrWhiteSpace(condition))
             {
-                cmdText = string.Format("select top {0} * from (select row_number() over(order by {2}) as rownumber,* from {1})A where rownumber>{3} and {4}", count, tableName, sort, rowCount, condition);
+                cmdText = string.Format("select top {0} * from (select row_number() over(order by {2}) as rownumber,* from {1} where {4})A where rownumber>{3}", count, tableName, sort, rowCount, condition);
             }
             return this.ExecuteQuery(cmdText, CommandType.Text);
         }
@@ -262,7 +280,7 @@ namespace ALRITRA.ClassLibrary
                 pageIndex = 0;
             } 
             int rowCount = pageIndex * count; 
-            string cmdText = string.Format("select top {0} * from (select row_number() over(order by {2}) as rownumber,* from {1})A where rownumber>{3} and {4}", count, tableName, sort, rowCount, condition);
+            string cmdText = string.Format("select top {0} * from (select row_number() over(order by {2}) as rownumber,* from {1} where {4})A where rownumber>{3}", count, tableName, sort, rowCount, condition);
             return this.ExecuteQuery(cmdText, CommandType.Text, cmdParms);
         }
          
