@@ -459,10 +459,13 @@ namespace ALRITRA.ClassLibrary {
             // context are submitted. A T that overrides Equals changes when the copy is skipped.
             if (result.Equals(entity) == false) {
                 // Copies every public property of the passed entity onto the tracked record,
-                // including key and association properties. The change tracker then sees the
-                // differences on SubmitChanges.
+                // including key properties but not association properties. The change tracker then
+                // sees the differences on SubmitChanges.
                 PropertyInfo[] prop = result.GetType().GetProperties();
                 foreach (PropertyInfo p in prop) {
+                    if (Attribute.IsDefined(p, typeof(System.Data.Linq.Mapping.AssociationAttribute))) {
+                        continue;
+                    }
                     p.SetValue(result, p.GetValue(entity, null), null);
                 }
             }
@@ -544,8 +547,11 @@ namespace ALRITRA.ClassLibrary {
 		/// 释放资源
 		/// </summary>
 		public void Dispose() {
-            // Only the reference is cleared. After this, every member that touches m_database
-            // throws NullReferenceException.
+            // The context is disposed and the reference cleared. After this, every member that
+            // touches m_database throws NullReferenceException.
+            if (m_database != null) {
+                m_database.Dispose();
+            }
             m_database = null;
         }
 
