@@ -233,14 +233,15 @@ namespace ALRITRA.ClassLibrary
                 mailMessage.SubjectEncoding = Encoding.UTF8; //邮件主题编码
                 mailMessage.Priority = MailPriority.High;//邮件优先级
 
-                SmtpClient smtp = new SmtpClient
+                using (SmtpClient smtp = new SmtpClient
                 {
                     Host = m_smtpServer,
                     Credentials = new NetworkCredential(m_smtpUser, m_smtpPassword),
                     DeliveryMethod = SmtpDeliveryMethod.Network
-                };
-
-                smtp.Send(mailMessage);
+                })
+                {
+                    smtp.Send(mailMessage);
+                }
             }
         }
         /// <summary>
@@ -272,14 +273,15 @@ namespace ALRITRA.ClassLibrary
                 mailMessage.SubjectEncoding = Encoding.UTF8; //邮件主题编码
                 mailMessage.Priority = MailPriority.High;//邮件优先级
 
-                SmtpClient smtp = new SmtpClient
+                using (SmtpClient smtp = new SmtpClient
                 {
                     Host = m_smtpServer,
                     Credentials = new NetworkCredential(m_smtpUser, m_smtpPassword),
                     DeliveryMethod = SmtpDeliveryMethod.Network
-                };
-
-                smtp.Send(mailMessage);
+                })
+                {
+                    smtp.Send(mailMessage);
+                }
             }
         }
 
@@ -311,14 +313,15 @@ namespace ALRITRA.ClassLibrary
                     mailMessage.To.Add(acceptAddress);
                 }
                 
-                SmtpClient smtp = new SmtpClient
+                using (SmtpClient smtp = new SmtpClient
                 {
                     Host = m_smtpServer,
                     Credentials = new NetworkCredential(m_smtpUser, m_smtpPassword),
                     DeliveryMethod = SmtpDeliveryMethod.Network
-                };
-
-                smtp.Send(mailMessage);
+                })
+                {
+                    smtp.Send(mailMessage);
+                }
             }
         }
         #endregion
