@@ -196,8 +196,8 @@ namespace ALRITRA.ClassLibrary
             int length = arr.Length;
             for (int i = 0; i < length; i++)
             {
-                int m = GetRandomInt(0, arr.Length);
-                int n = GetRandomInt(0, arr.Length);
+                int m = i;
+                int n = GetRandomInt(i, arr.Length);
                 T temp = arr[m];
                 arr[m] = arr[n];
                 arr[n] = temp;
