@@ -23,7 +23,7 @@ namespace ALRITRA.ClassLibrary
             // The raw response text is returned unparsed. Callers must check it for the platform's
             // error fields themselves.
             var res = NetHelper.CreatePostHttpResult(url, data.ToString());
-            Log.Info("获取授权方的账户信息的返回数据：" + data);
+            Log.Info("获取授权方的账户信息的返回数据：" + res);
             return res;
         }
 
