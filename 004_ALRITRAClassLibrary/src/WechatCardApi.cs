@@ -309,7 +309,7 @@ namespace ALRITRA.ClassLibrary
         public static void CodeDeposit(string access_token, string card_id, string[] codeList,
             ref string errcode, ref string errmsg, ref string succ_code, ref string duplicate_code, ref int fail_code)
         {
-            string ApiAddr = string.Format("http://api.weixin.qq.com/card/code/deposit?access_token={0}",
+            string ApiAddr = string.Format("https://api.weixin.qq.com/card/code/deposit?access_token={0}",
                 access_token);
             JObject postJson = new JObject();
             postJson["card_id"] = card_id;
@@ -338,7 +338,7 @@ namespace ALRITRA.ClassLibrary
         public static void GetDepositCount(string access_token, string card_id,
             ref string errcode, ref string errmsg, ref int count)
         {
-            string ApiAddr = string.Format("http://api.weixin.qq.com/card/code/getdepositcount?access_token={0}",
+            string ApiAddr = string.Format("https://api.weixin.qq.com/card/code/getdepositcount?access_token={0}",
                 access_token);
             JObject postJson = new JObject();
             postJson["card_id"] = card_id;
@@ -366,7 +366,7 @@ namespace ALRITRA.ClassLibrary
         public static void CheckDepositCode(string access_token, string card_id, JToken code,
             ref string errcode, ref string errmsg, ref string exist_code, ref string not_exist_code)
         {
-            string ApiAddr = string.Format("http://api.weixin.qq.com/card/code/checkcode?access_token={0}",
+            string ApiAddr = string.Format("https://api.weixin.qq.com/card/code/checkcode?access_token={0}",
                 access_token);
             JObject postJson = new JObject();
             postJson["card_id"] = card_id;

@@ -52,7 +52,7 @@ namespace ALRITRA.ClassLibrary
             JObject jsonRoot = new JObject(
                     new JProperty("business", obbaseInfo)
             );
-            string url = string.Format("http://api.weixin.qq.com/cgi-bin/poi/addpoi?access_token={0}", access_token);
+            string url = string.Format("https://api.weixin.qq.com/cgi-bin/poi/addpoi?access_token={0}", access_token);
             string postData = jsonRoot.ToString();
             Log.Info("创建微信门店，数据提交" + jsonRoot.ToString());
             string result = NetHelper.CreatePostHttpResult(url, postData);
