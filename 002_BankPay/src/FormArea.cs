@@ -60,8 +60,8 @@ namespace BankPay
                     if (this.Area.Width == 0)
                     {
                         this.draw = false;
-                        int width = Math.Abs((int) (this.startx - e.X));
-                        int height = Math.Abs((int) (this.starty - e.Y));
+                        int width = Math.Abs(this.startx - e.X);
+                        int height = Math.Abs(this.starty - e.Y);
                         if (this.startx > e.X)
                         {
                             this.startx = e.X;
@@ -105,8 +105,8 @@ namespace BankPay
             }
             if (this.draw)
             {
-                int width = Math.Abs((int) (Control.MousePosition.X - this.startx));
-                int height = Math.Abs((int) (Control.MousePosition.Y - this.starty));
+                int width = Math.Abs(Control.MousePosition.X - this.startx);
+                int height = Math.Abs(Control.MousePosition.Y - this.starty);
                 int tempx = this.startx;
                 int tempy = this.starty;
                 if (this.startx > Control.MousePosition.X)
