@@ -29,7 +29,7 @@ namespace BankPay
             base.Dispose();
         }
 
-        private void FormFundPwd_KeyDown(object sender, KeyEventArgs e)
+        private void FormApplyTips_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -37,11 +37,11 @@ namespace BankPay
             }
         }
 
-        private void FormFundPwd_Paint(object sender, PaintEventArgs e)
+        private void FormApplyTips_Paint(object sender, PaintEventArgs e)
         {
         }
 
-        private void FormFundPwd_Load(object sender, EventArgs e)
+        private void FormApplyTips_Load(object sender, EventArgs e)
         {
             int radian = 2;
             PaintControl.SetControlCircle(this, radian);
@@ -176,8 +176,8 @@ namespace BankPay
             base.ShowInTaskbar = false;
             this.Text = "提示";
             base.TopMost = true;
-            this.Load += new EventHandler(this.FormFundPwd_Load);
-            this.KeyDown += new KeyEventHandler(this.FormFundPwd_KeyDown);
+            this.Load += new EventHandler(this.FormApplyTips_Load);
+            this.KeyDown += new KeyEventHandler(this.FormApplyTips_KeyDown);
             this.panMain.ResumeLayout(false);
             this.panMain.PerformLayout();
             ((ISupportInitialize)this.picSucTips).EndInit();

@@ -196,7 +196,7 @@ namespace BankPay
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "提示";
             this.TopMost = true;
-            this.Load += new System.EventHandler(this.FormHint_Load);
+            this.Load += new System.EventHandler(this.FormCardFail_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormCardFail_KeyDown);
             this.panMain.ResumeLayout(false);
             this.panMain.PerformLayout();

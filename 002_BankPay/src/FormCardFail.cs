@@ -92,12 +92,12 @@ namespace BankPay
             this.Dispose();
         }
 
-        private void FormHint_Paint(object sender, PaintEventArgs e)
+        private void FormCardFail_Paint(object sender, PaintEventArgs e)
         {
 
         }
 
-        private void FormHint_Load(object sender, EventArgs e)
+        private void FormCardFail_Load(object sender, EventArgs e)
         {
            int radius = 2;
            PaintControl.SetControlCircle(this, radius);

@@ -430,8 +430,8 @@ namespace BankPay
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "提示";
             this.TopMost = true;
-            this.Load += new System.EventHandler(this.FormSuccess_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormSuccess_KeyDown);
+            this.Load += new System.EventHandler(this.FormRefAmount_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormRefAmount_KeyDown);
             this.panMain.ResumeLayout(false);
             this.panMain.PerformLayout();
             this.panel1.ResumeLayout(false);

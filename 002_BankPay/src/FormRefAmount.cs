@@ -80,7 +80,7 @@ namespace BankPay
             this.Dispose();
         }
 
-        private void FormSuccess_KeyDown(object sender, KeyEventArgs e)
+        private void FormRefAmount_KeyDown(object sender, KeyEventArgs e)
         {
             // Alt+F1 closes without refunding; it reaches here from any control because KeyPreview
             // is on.
@@ -90,11 +90,11 @@ namespace BankPay
             }
         }
 
-        private void FormSuccess_Paint(object sender, PaintEventArgs e)
+        private void FormRefAmount_Paint(object sender, PaintEventArgs e)
         {
         }
 
-        private void FormSuccess_Load(object sender, EventArgs e)
+        private void FormRefAmount_Load(object sender, EventArgs e)
         {
             int radian = 2;
             PaintControl.SetControlCircle(this, radian);

@@ -865,7 +865,7 @@ namespace BankPay
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FormSet_Shown(object sender, EventArgs e)
+        private void FormSet1_Shown(object sender, EventArgs e)
         {
             try
             {
@@ -888,7 +888,7 @@ namespace BankPay
             }
             catch (Exception ex)
             {
-                SelveNo.Tools.Log.Info(ex, "FormSet_Shown");
+                SelveNo.Tools.Log.Info(ex, "FormSet1_Shown");
             }
         }
 
@@ -2960,7 +2960,7 @@ namespace BankPay
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.Text = "设置中心";
-            this.Shown += new System.EventHandler(this.FormSet_Shown);
+            this.Shown += new System.EventHandler(this.FormSet1_Shown);
             this.panMain.ResumeLayout(false);
             this.panRight.ResumeLayout(false);
             this.tabMain.ResumeLayout(false);

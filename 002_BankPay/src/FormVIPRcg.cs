@@ -134,7 +134,7 @@ namespace BankPay
         /// KeyPreview is on, so Alt+F1 closes the dialog whichever box has focus, matching the hint
         /// in labEnter.
         /// </summary>
-        private void FormSuccess_KeyDown(object sender, KeyEventArgs e)
+        private void FormVIPRcg_KeyDown(object sender, KeyEventArgs e)
         {
             if ((e.Alt) & (e.KeyCode == Keys.F1))
             {
@@ -142,11 +142,11 @@ namespace BankPay
             }
         }
 
-        private void FormSuccess_Paint(object sender, PaintEventArgs e)
+        private void FormVIPRcg_Paint(object sender, PaintEventArgs e)
         {
         }
 
-        private void FormSuccess_Load(object sender, EventArgs e)
+        private void FormVIPRcg_Load(object sender, EventArgs e)
         {
             int radian = 2;
             PaintControl.SetControlCircle(this, radian);
@@ -757,8 +757,8 @@ namespace BankPay
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "提示";
             this.TopMost = true;
-            this.Load += new System.EventHandler(this.FormSuccess_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormSuccess_KeyDown);
+            this.Load += new System.EventHandler(this.FormVIPRcg_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormVIPRcg_KeyDown);
             this.panMain.ResumeLayout(false);
             this.panMain.PerformLayout();
             this.panel2.ResumeLayout(false);

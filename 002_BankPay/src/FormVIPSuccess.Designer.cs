@@ -458,8 +458,8 @@ namespace BankPay
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "提示";
             this.TopMost = true;
-            this.Load += new System.EventHandler(this.FormSuccess_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormSuccess_KeyDown);
+            this.Load += new System.EventHandler(this.FormVIPSuccess_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormVIPSuccess_KeyDown);
             this.panMain.ResumeLayout(false);
             this.panMain.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picBarCode)).EndInit();

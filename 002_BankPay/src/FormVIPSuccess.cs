@@ -135,7 +135,7 @@ namespace BankPay
         }
 
         //回车确认
-        private void FormSuccess_KeyDown(object sender, KeyEventArgs e)
+        private void FormVIPSuccess_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so these keys reach the form even when a child control has focus.
             if (e.Alt & e.KeyCode == Keys.F1)
@@ -148,12 +148,12 @@ namespace BankPay
             }
         }
 
-        private void FormSuccess_Paint(object sender, PaintEventArgs e)
+        private void FormVIPSuccess_Paint(object sender, PaintEventArgs e)
         {
 
         }
         
-        private void FormSuccess_Load(object sender, EventArgs e)
+        private void FormVIPSuccess_Load(object sender, EventArgs e)
         {
             int radian = 2;
             PaintControl.SetControlCircle(this, radian);
