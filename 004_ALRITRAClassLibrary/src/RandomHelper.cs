@@ -196,10 +196,9 @@ namespace ALRITRA.ClassLibrary
             int length = arr.Length;
             for (int i = 0; i < length; i++)
             {
-                int m = i;
                 int n = GetRandomInt(i, arr.Length);
-                T temp = arr[m];
-                arr[m] = arr[n];
+                T temp = arr[i];
+                arr[i] = arr[n];
                 arr[n] = temp;
             }
         }
