@@ -44,6 +44,11 @@ namespace Tests.Shared
         /// <summary>A request header sent with every later request (null removes it).</summary>
         public void SetHeader(string name, string value) { if (value == null) _headers.Remove(name); else _headers[name] = value; }
 
+        private Dictionary<string, string> _responseHeaders = new Dictionary<string, string>();
+
+        /// <summary>A header of the last response (null when it had none).</summary>
+        public string ResponseHeader(string name) { string value; return _responseHeaders.TryGetValue(name, out value) ? value : null; }
+
         public string Get(string page, string query = "")
         {
             return Send("GET", page, query, null, null);
@@ -85,6 +90,7 @@ namespace Tests.Shared
                 string.Join("; ", _cookies.Select(c => c.Key + "=" + c.Value)), _headers);
             HttpRuntime.ProcessRequest(req);
             req.Done.WaitOne(30000);
+            _responseHeaders = req.ResponseHeaders;
             foreach (string setCookie in req.SetCookies)
             {
                 string pair = setCookie.Split(';')[0];
@@ -100,6 +106,7 @@ namespace Tests.Shared
             private readonly byte[] _body;
             private readonly Dictionary<string, string> _headers;
             public readonly List<string> SetCookies = new List<string>();
+            public readonly Dictionary<string, string> ResponseHeaders = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             public readonly System.Threading.ManualResetEvent Done = new System.Threading.ManualResetEvent(false);
 
             public Request(string page, string query, TextWriter output, string verb, string contentType, byte[] body, string cookie, Dictionary<string, string> headers)
@@ -139,12 +146,14 @@ namespace Tests.Shared
             public override void SendKnownResponseHeader(int index, string value)
             {
                 if (index == HeaderSetCookie) SetCookies.Add(value);
+                ResponseHeaders[GetKnownResponseHeaderName(index)] = value;
                 base.SendKnownResponseHeader(index, value);
             }
 
             public override void SendUnknownResponseHeader(string name, string value)
             {
                 if (string.Equals(name, "Set-Cookie", StringComparison.OrdinalIgnoreCase)) SetCookies.Add(value);
+                ResponseHeaders[name] = value;
                 base.SendUnknownResponseHeader(name, value);
             }
 
