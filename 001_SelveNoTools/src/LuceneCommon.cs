@@ -29,6 +29,12 @@ namespace SelveNo.Tools
         private static Analyzer _analyzer = null;
         private static Lucene.Net.Store.Directory _directory = null;
         private static IndexSearcher _searcher = null;
+
+        /// <summary>Encodes the highlighted text for the page as the description is encoded.</summary>
+        private class HtmlEncoder : IEncoder
+        {
+            public string EncodeText(string originalText) { return HttpUtility.HtmlEncode(originalText); }
+        }
         #endregion
 
         #region constructor function
@@ -82,7 +88,7 @@ namespace SelveNo.Tools
                     if (highlighter == null)
                     {
                         SimpleHTMLFormatter simpleHTMLFormatter = new SimpleHTMLFormatter("<em>", "</em>");
-                        highlighter = new Highlighter(simpleHTMLFormatter, new QueryScorer(query1));
+                        highlighter = new Highlighter(simpleHTMLFormatter, new HtmlEncoder(), new QueryScorer(query1));
                         highlighter.TextFragmenter = new SimpleFragmenter(200);
                     }
                 }
@@ -128,7 +134,7 @@ namespace SelveNo.Tools
                     if (highlighter == null)
                     {
                         SimpleHTMLFormatter simpleHTMLFormatter = new SimpleHTMLFormatter("<em>", "</em>");
-                        highlighter = new Highlighter(simpleHTMLFormatter, new QueryScorer(query1));
+                        highlighter = new Highlighter(simpleHTMLFormatter, new HtmlEncoder(), new QueryScorer(query1));
                         highlighter.TextFragmenter = new SimpleFragmenter(200);
                     }
                 }

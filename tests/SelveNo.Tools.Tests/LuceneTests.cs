@@ -24,7 +24,7 @@ namespace SelveNo.Tools.Tests
                 for (int i = 1; i <= 25; i++)
                 {
                     var doc = new Document();
-                    doc.Add(new TextField("title", "不锈钢管 steel pipe " + i, Field.Store.YES));
+                    doc.Add(new TextField("title", (i == 25 ? "<i>brass</i> " : "") + "不锈钢管 steel pipe " + i, Field.Store.YES));
                     doc.Add(new TextField("keyword", "pipe", Field.Store.YES));
                     doc.Add(new TextField("description", "304 <stainless>", Field.Store.YES));
                     doc.Add(new StringField("id", i.ToString(), Field.Store.YES));
@@ -59,6 +59,13 @@ namespace SelveNo.Tools.Tests
             Assert.Contains("http://img.shopsite.example/UploadFile/p", html.ToString());
             Assert.Contains("title=\"不锈钢管 steel pipe", html.ToString());
             Assert.Contains("href=\"/search/?key=Steel&amp;p=3\"", pager);
+
+            count = 0;
+            pageIndex = 1;
+            html.Clear();
+            LuceneCommon.BindProduct("brass", ref count, ref pageIndex, ref pageSize, ref html, ref pager);
+            Assert.Equal(1, count);
+            Assert.Contains(">&lt;i&gt;<em>brass</em>&lt;/i&gt; ", html.ToString());
 
             count = 0;
             html.Clear();
