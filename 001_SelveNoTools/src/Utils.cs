@@ -2628,7 +2628,7 @@ namespace SelveNo.Tools
             try
             {
                 if (str == string.Empty || str.Length <= 0) return "";
-                if (_str == null) _str = new StringBuilder();
+                StringBuilder _str = new StringBuilder();
                 if (_str.Length > 0) _str.Remove(0, _str.Length);
 
                 _str.Append(str);
@@ -2686,7 +2686,7 @@ namespace SelveNo.Tools
             try
             {
                 if (str == string.Empty || str.Length <= 0) return "";
-                if (_str == null) _str = new StringBuilder();
+                StringBuilder _str = new StringBuilder();
                 if (_str.Length > 0) _str.Remove(0, _str.Length);
 
                 _str.Append(str);

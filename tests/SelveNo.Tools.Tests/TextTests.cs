@@ -1,5 +1,7 @@
 using System;
 using System.Globalization;
+using System.Linq;
+using System.Threading.Tasks;
 using SelveNo.Tools;
 using Xunit;
 
@@ -82,6 +84,15 @@ namespace SelveNo.Tools.Tests
             string cleaned = Utils.DeleteSpecialWord("<a href='x'>&nbsp;</a>\u0001");
             Assert.Equal("&lt;a href=&apos;x&apos;&gt;&#160;&lt;/a&gt; ", cleaned);
             Assert.Equal("<a href=&apos;x&apos;>&#160;</a> ", Utils.ReductionSpecialWord(cleaned));
+            // two pages cleaning text at once each get their own text back
+            Task.WaitAll(new[] { "b", "i" }.Select(tag => Task.Factory.StartNew(() =>
+            {
+                for (int i = 0; i < 50000; i++)
+                {
+                    Assert.Equal("&lt;" + tag + "&gt;" + i, Utils.DeleteSpecialWord("<" + tag + ">" + i));
+                    Assert.Equal("<" + tag + ">" + i, Utils.ReductionSpecialWord("&lt;" + tag + "&gt;" + i));
+                }
+            }, TaskCreationOptions.LongRunning)).ToArray());
             Assert.Equal("a&amp;b&amp;c", Utils.TransferXMLChar("a&amp;b&c"));
             Assert.Equal("Hello-World-2", Utils.GetPath("Hello World!2"));
             Assert.Equal("Steel_pipe_10mm.html", Utils.ProductNamt2FileName("Steel pipe/10mm"));
