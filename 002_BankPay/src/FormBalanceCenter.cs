@@ -204,8 +204,8 @@ namespace BankPay
                     });
                     text3 = this.main.getGetData(text);
                     // A table is built only when Result is "0" and Error is not the no-data
-                    // message. In every other case dt and the grid stay as they were, so the print
-                    // button still sees the previous query's rows.
+                    // message. In every other case dt and the grid are cleared, so the print
+                    // button cannot print the previous query's rows under the new dates.
                     bool flag2 = JsonHelper.GetJsonResult(text3, "Result") == "0" && JsonHelper.GetJsonResult(text3, "Error") != "暂无数据";
                     if (flag2)
                     {
@@ -263,6 +263,11 @@ namespace BankPay
                         this.dgvData.DataSource = this.dt;
                         this.dgvData.ClearSelection();
                     }
+                    else
+                    {
+                        this.dt = null;
+                        this.dgvData.DataSource = null;
+                    }
                 }
             }
             catch (Exception ex)
@@ -307,7 +312,7 @@ namespace BankPay
         }
 
         /// <summary>
-        /// Printing is allowed only when the last successful query returned exactly three rows. The
+        /// Printing is allowed only when the last query returned exactly three rows. The
         /// print time is fixed here, before the slip goes to the default printer.
         /// </summary>
         private void btnPrintTab_Click(object sender, EventArgs e)
@@ -387,7 +392,8 @@ namespace BankPay
                     graphics.DrawString(string.Format("收  银 员：{0}", this.lblCashName.Text), font2, controlText, new Rectangle(0, num2 += ((num4 > 10) ? 40 : 20), num - 30, (num5 > 10) ? 40 : 20), stringFormat);
                     graphics.DrawString(string.Format("收银账户：{0}", this.lblDeviceId.Text), font2, Brushes.Black, 0f, (float)(num2 += ((num5 > 10) ? 40 : 20)));
                     // Each payment section is printed only when the matching isRight_data entry is
-                    // non-empty. Entry 11 reads table row 0 and entry 12 reads table row 1.
+                    // non-empty. Entry 11 reads table row 0 and entry 12 reads table row 1; entries
+                    // 14 and 15 read rows 5 and 6, and are printed only when the table has them.
                     bool flag = this.main.isRight_data[11] != "";
                     if (flag)
                     {
@@ -426,7 +432,7 @@ namespace BankPay
                         graphics.DrawString(string.Format("退款笔数：{0}笔", this.dt.Rows[2]["countrefundorder"]), font2, Brushes.Black, 0f, (float)(num2 += 20));
                         graphics.DrawString(string.Format("净  收  款：￥{0}", string.Format("{0:F}", this.dt.Rows[2]["sumincomefee"])), font2, Brushes.Black, 0f, (float)(num2 += 20));
                     }
-                    bool flag4 = this.main.isRight_data[14] != "";
+                    bool flag4 = this.main.isRight_data[14] != "" && this.dt.Rows.Count > 5;
                     if (flag4)
                     {
                         num2 += 30;
@@ -438,7 +444,7 @@ namespace BankPay
                         graphics.DrawString(string.Format("退款笔数：{0}笔", this.dt.Rows[5]["countrefundorder"]), font2, Brushes.Black, 0f, (float)(num2 += 20));
                         graphics.DrawString(string.Format("净  收  款：￥{0}", string.Format("{0:F}", this.dt.Rows[5]["sumincomefee"])), font2, Brushes.Black, 0f, (float)(num2 += 20));
                     }
-                    bool flag5 = this.main.isRight_data[15] != "";
+                    bool flag5 = this.main.isRight_data[15] != "" && this.dt.Rows.Count > 6;
                     if (flag5)
                     {
                         num2 += 30;

@@ -272,6 +272,15 @@ namespace BankPay.Tests
             Assert.Contains("公司名称：" + main.companyName, slip);
             Assert.Contains("收银账户：" + main.cashId, slip);
             main.Dispose();
+
+            // an account with every wallet's right still gets the total section
+            main = _server.LoggedIn("10002", "654321");
+            since = DateTime.Now;
+            modal = new Modal().Then<FormBalanceCenter>(f => { Click(f, "btnPrintTab"); Click(f, "btnClose"); });
+            using (modal)
+                Call(main, "btnDataBalance_Click", null, EventArgs.Empty);
+            Assert.Contains("合计", Printed("收银账户：" + main.cashId, since));
+            main.Dispose();
         }
     }
 }
