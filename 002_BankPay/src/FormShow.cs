@@ -48,8 +48,6 @@ namespace BankPay
             {
                 base.DesktopLocation = Config.Setting.ShowLocation;
             }
-            base.Top = 200; 
-            base.Left = 200;
             this.SetFromSize();
             this.conMenuShow.Renderer = new WPContextMenuRenderer();
         }

@@ -250,6 +250,7 @@ namespace BankPay.Tests
                 }),
                 Cashier.When<FormShow>(show =>
                 {
+                    Assert.Equal(new Point(Screen.PrimaryScreen.WorkingArea.Width - 300, 200), show.DesktopLocation);
                     Cashier.Field<ToolStripMenuItem>(show, "mitemForm").PerformClick();
                     Assert.True(main.Visible && main.isActive);
                     Cashier.Key(main, Keys.Escape);
