@@ -548,11 +548,11 @@ namespace SiteCommon
                     string fileNames = HttpContext.Current.Request.ServerVariables["http_user_agent"].ToLower();//获取客户端信息
                     if (fileNames.IndexOf("firefox") == -1)//如果不是火狐浏览器，执行该语句
                     {
-                        // Only in this branch is the download name URL-encoded and given ".csv",
-                        // while the body is still the .xls workbook. Firefox gets the raw name
-                        // with no extension.
-                        strFileName = System.Web.HttpUtility.UrlEncode(strFileName, System.Text.Encoding.UTF8) + ".csv";
+                        // Only in this branch is the download name URL-encoded; Firefox gets the
+                        // raw name. Both get the ".xls" of the workbook in the body.
+                        strFileName = System.Web.HttpUtility.UrlEncode(strFileName, System.Text.Encoding.UTF8);
                     }
+                    strFileName += ".xls";
 
                     FileInfo fileinfo = new FileInfo(pathFile);
 
@@ -602,9 +602,9 @@ namespace SiteCommon
             System.Collections.IEnumerator rows = sheet.GetRowEnumerator();
             DataTable dt = new DataTable();
 
-            // The column count is taken from the first row only. A later row with more cells
-            // throws when it indexes past the last column.
-            for (int j = 0; j < sheet.GetRow(0).LastCellNum; j++)
+            // The columns of the first row are added here; a later row with more cells adds the
+            // rest below, and a sheet whose first row is empty starts with none.
+            for (int j = 0; j < (sheet.GetRow(0) == null ? 0 : sheet.GetRow(0).LastCellNum); j++)
             {
                 // Columns are named "A", "B", ... by adding the index to 'A'. Past 26 this moves
                 // into '[' and other symbols, not "AA".
@@ -616,6 +616,8 @@ namespace SiteCommon
             while (rows.MoveNext())
             {
                 HSSFRow row = (HSSFRow)rows.Current;
+                for (int j = dt.Columns.Count; j < row.LastCellNum; j++)
+                    dt.Columns.Add(Convert.ToChar(((int)'A') + j).ToString());
                 DataRow dr = dt.NewRow();
                 for (int i = 0; i < row.LastCellNum; i++)
                 {

@@ -143,6 +143,7 @@ protected void Page_Load(object sender, EventArgs e)
 }
 </script>");
             host.Get("excel.aspx");
+            Assert.Equal("attachment;filename=report.xls", host.ResponseHeader("Content-Disposition"));
             HSSFWorkbook book;
             using (FileStream fs = File.OpenRead(Path.Combine(dir, "UploadFile", "report.xls")))
                 book = new HSSFWorkbook(fs);
@@ -150,6 +151,9 @@ protected void Page_Load(object sender, EventArgs e)
             Assert.Equal("姓名", sheet.GetRow(0).GetCell(1).StringCellValue);
             Assert.Equal("张三", sheet.GetRow(1).GetCell(1).StringCellValue);
             Assert.Equal("", sheet.GetRow(2).GetCell(1).StringCellValue);
+            host.SetHeader("User-Agent", "Mozilla/5.0 Firefox/115.0");
+            host.Get("excel.aspx");
+            Assert.Equal("attachment;filename=report.xls", host.ResponseHeader("Content-Disposition"));
         }
     }
 }

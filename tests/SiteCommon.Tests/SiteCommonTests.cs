@@ -89,6 +89,7 @@ namespace SiteCommon.Tests
             sheet.CreateRow(1).CreateCell(0).SetCellValue(7);
             sheet.GetRow(1).CreateCell(1).SetCellValue("张三");
             sheet.CreateRow(3).CreateCell(1).SetCellValue("李四");
+            sheet.GetRow(3).CreateCell(2).SetCellValue("备注");
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
             using (FileStream fs = File.Create(file))
                 book.Write(fs);
@@ -100,6 +101,13 @@ namespace SiteCommon.Tests
             Assert.Equal("7", dt.Rows[1]["A"]);
             Assert.Equal(DBNull.Value, dt.Rows[2]["A"]);
             Assert.Equal("李四", dt.Rows[2]["B"]);
+            Assert.Equal("备注", dt.Rows[2]["C"]);
+
+            book.RemoveSheetAt(0);
+            book.CreateSheet("s").CreateRow(1).CreateCell(0).SetCellValue("编号");
+            using (FileStream fs = File.Create(file))
+                book.Write(fs);
+            Assert.Equal("编号", SiteUtils.ImportExcelFile(file).Rows[0]["A"]);
         }
 
         [Fact]
