@@ -174,7 +174,7 @@ namespace ALRITRA.ClassLibrary
                 int x2 = r.GetRandomInt(image.Width - 1);         
                 int y1 = r.GetRandomInt(image.Height - 1);
                 int y2 = r.GetRandomInt(image.Height - 1);
-                g.DrawLine(new Pen(Color.Silver), x1, y1, x2, y2);
+                using (Pen pen = new Pen(Color.Silver)) g.DrawLine(pen, x1, y1, x2, y2);
             }
             int nx = -width;
             int ny = 0;
@@ -187,6 +187,7 @@ namespace ALRITRA.ClassLibrary
                 Brush brush = new SolidBrush(r.GetRandomColor());         
                 Point point = new Point(nx, ny);         
                 g.DrawString(cstr, fonts[r.GetRandomInt(fonts.Length)], brush, point);     
+                brush.Dispose();
             }         
             //画图片的前景干扰点        
             for (int i = 0; i < 10; i++)         
@@ -195,10 +196,13 @@ namespace ALRITRA.ClassLibrary
                 int y = r.GetRandomInt(image.Height - 1);
                 image.SetPixel(x, y, Color.FromArgb(r.GetRandomInt(0, 255), r.GetRandomInt(0, 255), r.GetRandomInt(0, 255)));
             }
+            g.Dispose();
+            foreach (Font font in fonts) font.Dispose();
             Bitmap destBmp = DrawHelper.TwistImage(image, true, r.GetRandomInt(2, 5), r.GetRandomInt(4, 6));      
             //画图框线      
             Graphics gra = Graphics.FromImage(destBmp);      
-            gra.DrawRectangle(new Pen(Color.LightGray, 1), 0, 0, iwidth - 1, height - 1);      
+            using (Pen border = new Pen(Color.LightGray, 1)) gra.DrawRectangle(border, 0, 0, iwidth - 1, height - 1);
+            gra.Dispose();
             return destBmp;
         }
         #endregion
