@@ -755,7 +755,7 @@ namespace ALRITRA.ClassLibrary
                 receive.Response.AddHeader("content-disposition", "attachment;filename=" + HttpUtility.UrlEncode(fileName, Encoding.UTF8) + ".xls");
                 receive.Response.ContentType = "application/vnd.ms-excel";
                 receive.Response.ContentEncoding = Encoding.UTF8;
-                receive.Response.Charset = "GB2312";
+                receive.Response.Charset = "UTF-8";
                 stringWriter = new StringWriter();
                 htmlTextWriter = new HtmlTextWriter(stringWriter);
                 gvData = new GridView();

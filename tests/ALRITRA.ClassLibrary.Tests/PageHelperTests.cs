@@ -98,6 +98,7 @@ namespace ALRITRA.ClassLibrary.Tests
             string xls = host.Get("xls.aspx");
             Assert.Contains("<table", xls);
             Assert.Matches(@"<td>A001</td>\s*<td>12\.50</td>", xls);
+            Assert.Contains("charset=UTF-8", host.ResponseHeader("Content-Type"));
         }
     }
 }
