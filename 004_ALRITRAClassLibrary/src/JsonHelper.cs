@@ -31,9 +31,9 @@ namespace ALRITRA.ClassLibrary
         public static string GetJsonResult(string json, string key, string name)
         {
             JObject jsonObj = JObject.Parse(json);
-            // A missing key makes jsonObj[key] null, so the second lookup throws; only one level
-            // of nesting is read.
-            string inputValue = TypeParse.To_String(jsonObj[key][name], "");
+            // A missing key gives the empty default like a missing name; only one level of
+            // nesting is read.
+            string inputValue = TypeParse.To_String(jsonObj[key]?[name], "");
             return inputValue;
         }
 

@@ -216,10 +216,10 @@ namespace ALRITRA.ClassLibrary
             }
             else
             {
-                // defaultValue is used only for null input. Unparseable text becomes 0 and is then
-                // rounded. Math.Round rounds half to even, so 0.125 rounded to 2 digits gives
-                // 0.12. digits must be within 0..15, otherwise Math.Round throws.
-                var value = Math.Round(aim.ToDouble(0d), digits);
+                // Unparseable text becomes defaultValue and is then rounded. Math.Round rounds half
+                // to even, so 0.125 rounded to 2 digits gives 0.12. digits must be within 0..15,
+                // otherwise Math.Round throws.
+                var value = Math.Round(aim.ToDouble(defaultValue), digits);
                 return value;
             }
         }
@@ -237,10 +237,10 @@ namespace ALRITRA.ClassLibrary
             }
             else
             {
-                // As in the non-nullable overload, unparseable text yields 0 rather than
-                // defaultValue.
-                var value = Math.Round(aim.ToDouble(0d), digits);
-                return value;
+                // As in the non-nullable overload, unparseable text yields defaultValue, rounded
+                // when it has a value.
+                var value = aim.ToDouble_(defaultValue);
+                return value.HasValue ? Math.Round(value.Value, digits) : value;
             }
         }
 

@@ -21,7 +21,10 @@ namespace ALRITRA.ClassLibrary.Tests
         {
             Assert.Equal(12, "12".ToInt(0));
             Assert.Equal(12.35, "12.346".ToDouble(2, 0d));
+            Assert.Equal(1.5, "无".ToDouble(2, 1.5));
+            Assert.Null("无".ToDouble_(2));
             Assert.Equal("0.5", JsonHelper.GetJsonResult("{\"Result\":\"0\",\"data\":{\"fee\":0.5}}", "data", "fee"));
+            Assert.Equal("", JsonHelper.GetJsonResult("{\"Result\":\"1\"}", "data", "fee"));
             Assert.Equal("Tom", JsonHelper.JsonToObject<Order>(JsonHelper.ObjectToJson(new Order { Id = 1, Name = "Tom" })).Name);
             Assert.True(RegexHelper.IsMatchMail("a.b@example.com"));
             Assert.Equal(20, new RandomHelper().GetRandomString(20).Length);
