@@ -1382,14 +1382,16 @@ namespace ALRITRA.ClassLibrary
                     }
                     else//下单失败
                     {
-                        // On failure this variable holds the error description, and the JSON below
-                        // is still built and signed around it.
+                        // On failure "" comes back, so that the caller sees it; the error text is in
+                        // the reply logged above.
                         prepay_id = resultXml.Element("xml").Element("err_code_des").Value;
+                        return "";
                     }
                 }
                 else//通信失败
                 {
                     prepay_id = resultXml.Element("xml").Element("return_msg").Value;
+                    return "";
                 }
                 // The client timestamp is taken eight hours ahead of local time before conversion.
                 string timeStamp = TypeParse.ToTimestamp(DateTime.Now.AddHours(8)).ToString();//V3p4
@@ -1890,10 +1892,9 @@ namespace ALRITRA.ClassLibrary
                 string result = NetHelper.CreatePostHttpResult(url, xdoc.ToString());
                 XDocument resultXml = XDocument.Parse(result);
                 string return_code = TypeParse.To_String(resultXml.Element("xml").Element("return_code").Value);
-                // result_code is read unconditionally. When the first response lacks it, the
-                // exception goes to the catch and an empty WechatOrderInfo comes back without
-                // trying the fallback.
-                string result_code = TypeParse.To_String(resultXml.Element("xml").Element("result_code").Value);
+                // A first response without result_code (a communication failure) gives "", so the
+                // fallback query below is tried.
+                string result_code = TypeParse.To_String(resultXml.Element("xml").Element("result_code")?.Value);
                 //按商户订单号查询失败时，改用微信订单号查询
                 if (return_code.ToUpper() != "SUCCESS" || result_code.ToUpper() != "SUCCESS")
                 {
@@ -2784,9 +2785,9 @@ namespace ALRITRA.ClassLibrary
             resultInfo.errcode = TypeParse.To_String(par["errcode"]);
             resultInfo.errmsg = TypeParse.To_String(par["errmsg"]);
             resultInfo.openid = TypeParse.To_String(par["openid"]);
-            // card.card_id is read without an errcode check, so an error response without "card"
-            // throws here.
-            resultInfo.card_id = TypeParse.To_String(par["card"]["card_id"]);
+            // card.card_id is read without an errcode check; an error response without "card"
+            // gives "".
+            resultInfo.card_id = TypeParse.To_String(par["card"]?["card_id"]);
             return resultInfo;
         }
 

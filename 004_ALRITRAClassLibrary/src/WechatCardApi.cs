@@ -1072,8 +1072,8 @@ namespace ALRITRA.ClassLibrary
             info.errcode = TypeParse.To_String(TypeParse.ToInt(postJson["errcode"], -2), "");
             info.errmsg = TypeParse.To_String(postJson["errmsg"], "");
             info.openid = TypeParse.To_String(postJson["openid"], "");
-            // This assumes the reply contains a card object. The card_id read goes through card.
-            info.card_id = TypeParse.To_String(postJson["card"]["card_id"], "");
+            // The card_id read goes through card; an error reply has no card object and gives "".
+            info.card_id = TypeParse.To_String(postJson["card"]?["card_id"], "");
 
             return info;
         }

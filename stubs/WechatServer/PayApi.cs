@@ -56,6 +56,7 @@ namespace WechatServer
             });
             Pay("/pay/orderquery", (r, d, mch) =>
             {
+                if (Value(d, "transaction_id") == "" && Value(d, "out_trade_no") == "") return PayFail("缺少参数out_trade_no");
                 JObject order = Value(d, "transaction_id") != "" ? All("order", o => (string)o["transaction_id"] == Value(d, "transaction_id")).FirstOrDefault()
                     : Get("order", mch["mch_id"] + "|" + Value(d, "out_trade_no"));
                 if (order == null || (string)order["mch_id"] != (string)mch["mch_id"]) return PayError(mch, d, "ORDERNOTEXIST", "此交易订单号不存在");

@@ -38,6 +38,7 @@ namespace ALRITRA.ClassLibrary.Tests
             Assert.True(info.can_consume);
             Assert.Equal(OpenId, WechatCardApi.GetCardInfo(token, code).openid);
             Assert.Equal(OpenId, WechatCardApi.CardConsume(token, code, card).openid);
+            Assert.Equal("40099", WechatCardApi.CardConsume(token, code, card).errcode);
             Assert.Equal("40099", WechatCardApi.GetCardCodeInfo(token, code, card, true).errcode);
 
             WechatCardApi.UpdateCard(token, new JObject { ["card_id"] = card, ["cash"] = new JObject { ["base_info"] = new JObject { ["title"] = "20元代金券" } } },
@@ -129,6 +130,7 @@ namespace ALRITRA.ClassLibrary.Tests
             Assert.Equal(99, detail.base_info.quantity);
             Assert.Equal(0, (int)JObject.Parse(WechatApi.SetPayCell(token, card))["errcode"]);
             Assert.Equal(card, WechatApi.CardConsume(token, code, card).card_id);
+            Assert.Equal("40099", WechatApi.CardConsume(token, code, card).errcode);
             WechatApi.DelCard(token, card, ref errcode, ref errmsg);
             Assert.Equal("0", errcode);
         }

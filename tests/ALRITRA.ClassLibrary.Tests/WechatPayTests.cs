@@ -46,6 +46,8 @@ namespace ALRITRA.ClassLibrary.Tests
             Assert.Equal("", error);
             WechatApi.RequestPayment(AppId, Mch, Nonce, "会员充值", no + "e", 5, "127.0.0.1", Notify, OpenId, "wrong-key", "", ref error);
             Assert.Equal("签名错误", error);
+            Assert.Equal("", WechatApi.RequestPayment(AppId, Mch, Nonce, "会员充值", no + "f", 6, "127.0.0.1", Notify, OpenId, "wrong-key", ""));
+            Assert.Equal("", WechatApi.RequestPayment(AppId, Mch, Nonce, "会员充值", no + "g", 0, "127.0.0.1", Notify, OpenId, Key, ""));
 
             // the day's bill lists the paid order; a day without orders has none
             string[] titles = null;
