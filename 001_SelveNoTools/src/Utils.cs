@@ -2629,7 +2629,6 @@ namespace SelveNo.Tools
             {
                 if (str == string.Empty || str.Length <= 0) return "";
                 StringBuilder _str = new StringBuilder();
-                if (_str.Length > 0) _str.Remove(0, _str.Length);
 
                 _str.Append(str);
                 _str.Replace("&", "&amp;");
@@ -2687,7 +2686,6 @@ namespace SelveNo.Tools
             {
                 if (str == string.Empty || str.Length <= 0) return "";
                 StringBuilder _str = new StringBuilder();
-                if (_str.Length > 0) _str.Remove(0, _str.Length);
 
                 _str.Append(str);
                 _str.Replace("&gt;", ">");

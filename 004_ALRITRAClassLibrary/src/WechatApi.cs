@@ -1384,13 +1384,11 @@ namespace ALRITRA.ClassLibrary
                     {
                         // On failure "" comes back, so that the caller sees it; the error text is in
                         // the reply logged above.
-                        prepay_id = resultXml.Element("xml").Element("err_code_des").Value;
                         return "";
                     }
                 }
                 else//通信失败
                 {
-                    prepay_id = resultXml.Element("xml").Element("return_msg").Value;
                     return "";
                 }
                 // The client timestamp is taken eight hours ahead of local time before conversion.
