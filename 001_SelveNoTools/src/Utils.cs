@@ -870,6 +870,7 @@ namespace SelveNo.Tools
             if (initImage.Width <= side && initImage.Height <= side)
             {
                 initImage.Save(fileSaveUrl, System.Drawing.Imaging.ImageFormat.Jpeg);
+                initImage.Dispose();
             }
             else
             {
@@ -910,6 +911,7 @@ namespace SelveNo.Tools
                         initPreGraphics.DrawImage(initImage, initTarget, initResource, GraphicsUnit.Pixel);
                         initHeight = initWidth;
                     }
+                    initImage.Dispose();
                     initImage = (System.Drawing.Image)initPreImage.Clone();
 
                     initPreGraphics.Dispose();

@@ -393,7 +393,8 @@ namespace BankPay
                     graphics.DrawString(string.Format("收银账户：{0}", this.lblDeviceId.Text), font2, Brushes.Black, 0f, (float)(num2 += ((num5 > 10) ? 40 : 20)));
                     // Each payment section is printed only when the matching isRight_data entry is
                     // non-empty. Entry 11 reads table row 0 and entry 12 reads table row 1; entries
-                    // 14 and 15 read rows 5 and 6, and are printed only when the table has them.
+                    // 13, 14 and 15 read rows 2, 5 and 6, and are printed only when the table has
+                    // them ahead of the total row.
                     bool flag = this.main.isRight_data[11] != "";
                     if (flag)
                     {
@@ -420,7 +421,7 @@ namespace BankPay
                         graphics.DrawString(string.Format("退款笔数：{0}笔", this.dt.Rows[1]["countrefundorder"]), font2, Brushes.Black, 0f, (float)(num2 += 20));
                         graphics.DrawString(string.Format("净  收  款：￥{0}", string.Format("{0:F}", this.dt.Rows[1]["sumincomefee"])), font2, Brushes.Black, 0f, (float)(num2 += 20));
                     }
-                    bool flag3 = this.main.isRight_data[13] != "";
+                    bool flag3 = this.main.isRight_data[13] != "" && this.dt.Rows.Count > 3;
                     if (flag3)
                     {
                         num2 += 30;

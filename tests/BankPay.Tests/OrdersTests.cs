@@ -273,13 +273,15 @@ namespace BankPay.Tests
             Assert.Contains("收银账户：" + main.cashId, slip);
             main.Dispose();
 
-            // an account with every wallet's right still gets the total section
+            // an account with every wallet's right still gets the total section, and not under 百度钱包
             main = _server.LoggedIn("10002", "654321");
             since = DateTime.Now;
             modal = new Modal().Then<FormBalanceCenter>(f => { Click(f, "btnPrintTab"); Click(f, "btnClose"); });
             using (modal)
                 Call(main, "btnDataBalance_Click", null, EventArgs.Empty);
-            Assert.Contains("合计", Printed("收银账户：" + main.cashId, since));
+            slip = Printed("收银账户：" + main.cashId, since);
+            Assert.Contains("合计", slip);
+            Assert.DoesNotContain("百度钱包", slip);
             main.Dispose();
         }
     }
