@@ -392,9 +392,10 @@ namespace BankPay
                     graphics.DrawString(string.Format("收  银 员：{0}", this.lblCashName.Text), font2, controlText, new Rectangle(0, num2 += ((num4 > 10) ? 40 : 20), num - 30, (num5 > 10) ? 40 : 20), stringFormat);
                     graphics.DrawString(string.Format("收银账户：{0}", this.lblDeviceId.Text), font2, Brushes.Black, 0f, (float)(num2 += ((num5 > 10) ? 40 : 20)));
                     // Each payment section is printed only when the matching isRight_data entry is
-                    // non-empty. Entry 11 reads table row 0 and entry 12 reads table row 1; entries
-                    // 13, 14 and 15 read rows 2, 5 and 6, and are printed only when the table has
-                    // them ahead of the total row.
+                    // non-empty. Entry 11 reads table row 0 and entry 12 reads table row 1. Entry 13
+                    // reads row 2 and is printed only when the table goes past it, because row 2 of a
+                    // three-row table is the total; entries 14 and 15 read rows 5 and 6, and are
+                    // printed only when the table has them.
                     bool flag = this.main.isRight_data[11] != "";
                     if (flag)
                     {
